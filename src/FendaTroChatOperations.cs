@@ -33,7 +33,7 @@ namespace FendaTro
                         // The document is reset in two steps: first a placeholder document, then
                         // OpenNew(true), before the new text is assigned. This discards the old
                         // head so the stylesheets do not pile up.
-                        chatWindowWebBrowser.Document.OpenNew(true);
+                        chatWindowWebBrowser.Document?.OpenNew(true);
 
                         // Then set the chat window's inner HTML again.
                         chatWindowWebBrowser.DocumentText = chatWindowStylesheet + existingHTML;
@@ -43,7 +43,7 @@ namespace FendaTro
                         // If the document is empty, immediately style it.
                         chatWindowWebBrowser.DocumentText = "0";
                         // Same reset as in the other branch, but no body content is kept.
-                        chatWindowWebBrowser.Document.OpenNew(true);
+                        chatWindowWebBrowser.Document?.OpenNew(true);
                         chatWindowWebBrowser.DocumentText = chatWindowStylesheet;
                     }
 

@@ -30,9 +30,11 @@ namespace FendaTro
 
         /// <summary>
         /// Every service and API address below is built from this base when the class initializes.
-        /// Changing the base moves all of them together.
+        /// Changing the base moves all of them together. The environment variable
+        /// FENDATRO_SERVICE_DOMAIN sets it (for example "http://127.0.0.1:8080", without a trailing
+        /// slash); without it the base is "https://www.chathost.example".
         /// </summary>
-        public static readonly string SERVICE_DOMAIN = "https://www.chathost.example";
+        public static readonly string SERVICE_DOMAIN = Environment.GetEnvironmentVariable("FENDATRO_SERVICE_DOMAIN") ?? "https://www.chathost.example";
         public static readonly string SERVICE_REGISTER = $"{SERVICE_DOMAIN}/chat/register";
         public static readonly string SERVICE_LOGIN = $"{SERVICE_DOMAIN}/chat/login";
         public static readonly string SERVICE_AUTH = $"{SERVICE_DOMAIN}/chat/auth";

@@ -17,8 +17,6 @@ using System.Windows.Forms;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
-using FendaTro.Resources.images;
-using FendaTroData;
 
 namespace FendaTro
 {

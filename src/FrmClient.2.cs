@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using FendaTro.Resources.settings;
-using FendaTro.Resources.themes;
 
 namespace FendaTro {
     public partial class FrmClient : Form {

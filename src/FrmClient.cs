@@ -3,7 +3,6 @@ using Microsoft.Web.WebView2.WinForms;
 using System;
 using System.Windows.Forms;
 using System.Configuration;
-using FendaTro.Resources.events;
 using System.Linq;
 
 namespace FendaTro
@@ -214,8 +213,10 @@ namespace FendaTro
         /// </summary>
         public FrmClient()
         {
-            InitializeComponent();
+            // Set before InitializeComponent: Mono's autoscaling resizes the form inside it, and
+            // the Resize handler reads formClient.
             formClient = this;
+            InitializeComponent();
 
             // Each handler is removed before it is added. Removing a handler that is not attached
             // does nothing, so running this wiring again cannot attach a handler twice and fire it

@@ -1,0 +1,129 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using FendaTro.Resources.settings;
+using Xunit;
+
+namespace FendaTro.Tests
+{
+    /// <summary>
+    /// Starts the service stand-in (stubs/server) on free loopback ports and the real client (FrmClient)
+    /// on its own UI thread, the way the program starts: the login page's cookie signs it in.
+    /// One client per process: the client keeps its state in static fields.
+    /// </summary>
+    public sealed class ClientFixture : IDisposable
+    {
+        public readonly int ChatPort = FreePort();
+        public readonly int WebPort = FreePort();
+        public string ServiceDomain => "http://127.0.0.1:" + WebPort;
+        private readonly Process server;
+
+        public ClientFixture()
+        {
+            Environment.SetEnvironmentVariable("FENDATRO_SERVICE_DOMAIN", ServiceDomain);
+            string root = Path.GetDirectoryName(typeof(ClientFixture).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(root, "stubs", "server")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            server = Process.Start(new ProcessStartInfo("dotnet", $"stubs/server/bin/Debug/net10.0/FendaTroServerStub.dll --chat-port {ChatPort} --web-port {WebPort}")
+            {
+                WorkingDirectory = root,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            server.BeginOutputReadLine();
+            Poll(() => CanConnect(ChatPort) && CanConnect(WebPort), "the service stand-in to listen");
+
+            connection.Default.serverHost = "127.0.0.1";
+            connection.Default.serverPort = ChatPort;
+            connection.Default.serverMaxRetries = 2;
+            client.Default.ShowEnterExitNotifications = true;
+
+            Thread uiThread = new Thread(() => Application.Run(new FrmClient())) { IsBackground = true };
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.Start();
+            Poll(() => FrmClient.formClient != null && FrmClient.formClient.IsHandleCreated, "the client window");
+            WaitFor(() => FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername)?.ChatroomName == FendaTroEnvironmentManager.CLIENT_LOBBY_NAME, "the client to sign in and enter the lobby");
+        }
+
+        /// <summary>
+        /// Runs the function on the client's UI thread; a UI thread that no longer answers fails the
+        /// test instead of hanging it.
+        /// </summary>
+        public T Ui<T>(Func<T> function)
+        {
+            IAsyncResult result = FrmClient.formClient.BeginInvoke(function);
+            if (!result.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
+            {
+                throw new TimeoutException("The client's UI thread does not answer");
+            }
+            return (T)FrmClient.formClient.EndInvoke(result);
+        }
+
+        public void Ui(Action action)
+        {
+            Ui(() => { action(); return true; });
+        }
+
+        /// <summary>
+        /// Polls the condition on the UI thread, letting the client handle its messages in between.
+        /// </summary>
+        public void WaitFor(Func<bool> condition, string what, int seconds = 20)
+        {
+            Poll(() => Ui(condition), what, seconds);
+        }
+
+        public static void Poll(Func<bool> condition, string what, int seconds = 20)
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (stopwatch.Elapsed.TotalSeconds > seconds)
+                {
+                    throw new TimeoutException("Timed out waiting for " + what);
+                }
+                Thread.Sleep(100);
+            }
+        }
+
+        private static bool CanConnect(int port)
+        {
+            try
+            {
+                using (TcpClient probe = new TcpClient())
+                {
+                    probe.Connect(IPAddress.Loopback, port);
+                    return true;
+                }
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+        }
+    }
+
+    [CollectionDefinition("client")]
+    public class ClientCollection : ICollectionFixture<ClientFixture>
+    {
+    }
+}
