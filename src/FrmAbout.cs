@@ -8,6 +8,7 @@ namespace FendaTro
         public FrmAbout()
         {
             InitializeComponent();
+            pbAbout.Click += AboutURL_Click;
         }
 
         private void FrmAbout_Load(object sender, EventArgs e)

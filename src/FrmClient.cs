@@ -277,6 +277,8 @@ namespace FendaTro
             ButtonRoomEmojis.Click += FendaTroEmojiOperations.ToggleEmojiPanel_Click;
             ButtonGlobalEmojis.Click -= FendaTroEmojiOperations.ToggleEmojiPanel_Click;
             ButtonGlobalEmojis.Click += FendaTroEmojiOperations.ToggleEmojiPanel_Click;
+            FendaTroThemeOperations.TxtBrowserURL.KeyDown -= TxtBrowserURL_KeyDown;
+            FendaTroThemeOperations.TxtBrowserURL.KeyDown += TxtBrowserURL_KeyDown;
 
             // This must run after InitializeComponent and after formClient is assigned, since it
             // works on the form's emote buttons.

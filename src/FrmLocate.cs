@@ -26,6 +26,7 @@ namespace FendaTro
             // reply, reach this window's controls. It points to the most recently constructed
             // instance, so a second window takes over the results.
             InitializeComponent();
+            LstResults.DoubleClick += LstResults_DoubleClick;
 
             // Pass the form to this property.
             formLocate = this;

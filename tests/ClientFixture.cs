@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -43,12 +45,80 @@ namespace FendaTro.Tests
             connection.Default.serverPort = ChatPort;
             connection.Default.serverMaxRetries = 2;
             client.Default.ShowEnterExitNotifications = true;
+            client.Default.FormState = FormWindowState.Normal;
+            client.Default.FormSize = new System.Drawing.Size(1300, 850);
 
             Thread uiThread = new Thread(() => Application.Run(new FrmClient())) { IsBackground = true };
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
             Poll(() => FrmClient.formClient != null && FrmClient.formClient.IsHandleCreated, "the client window");
             WaitFor(() => FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername)?.ChatroomName == FendaTroEnvironmentManager.CLIENT_LOBBY_NAME, "the client to sign in and enter the lobby");
+        }
+
+        internal FendaTroRoomUser Me => FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername);
+
+        /// <summary>
+        /// Joins the room at that path of the web service the way the client does for an address.
+        /// </summary>
+        public void Join(string path)
+        {
+            string url = ServiceDomain + path;
+            Ui(() => FendaTroUtilityOperations.JoinChatroom(url));
+            WaitFor(() => Me.ChatroomURL == url && FrmClient.formClient.WebBrowser.Source.ToString().TrimEnd('/') == url, "the client to enter " + path);
+        }
+
+        /// <summary>
+        /// Signs in another user who joins that room and, unless told, stops observing.
+        /// </summary>
+        internal WireClient SignIn(string username, string path, bool enter = true)
+        {
+            WireClient user = new WireClient(this, username);
+            user.Send("vpchat_request_chatroom_join", new { chatroom_name = username + " room", chatroom_url = ServiceDomain + path, chatroom_password = (string)null });
+            user.WaitFor("vpchat_response_chatroom_join");
+            if (enter)
+            {
+                user.Send("vpchat_request_chatroom_observing_update", new { state = false });
+            }
+            WaitFor(() => FendaTroRoomUser.GetRoomUser(username)?.ChatroomURL == ServiceDomain + path && FendaTroRoomUser.GetRoomUser(username).IsObservingChatroom != enter, username + " in " + path);
+            user.Clear();
+            return user;
+        }
+
+        /// <summary>
+        /// The local user leaves observing (or starts it) as the ObservingState button asks.
+        /// </summary>
+        public void Observe(bool observing)
+        {
+            Ui(() => FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendObservingChatroomUpdateRequest(observing)));
+            WaitFor(() => Me.IsObservingChatroom == observing, "observing " + observing);
+        }
+
+        /// <summary>
+        /// Raises a key press on a control as the keyboard would.
+        /// </summary>
+        public void Press(Control control, Keys key)
+        {
+            Ui(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) }));
+        }
+
+        public T OpenForm<T>() where T : Form
+        {
+            WaitFor(() => Application.OpenForms.OfType<T>().Any(), typeof(T).Name);
+            return Ui(() => Application.OpenForms.OfType<T>().First());
+        }
+
+        /// <summary>
+        /// Closes the windows a test opened, leaving the client's main window.
+        /// </summary>
+        public void CloseForms()
+        {
+            Ui(() =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != FrmClient.formClient).ToList())
+                {
+                    form.Close();
+                }
+            });
         }
 
         /// <summary>

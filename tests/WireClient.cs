@@ -18,7 +18,7 @@ namespace FendaTro.Tests
     /// The other user (B) of the two-client jobs: signs in through the web service's login page and
     /// speaks the chat protocol as README.md describes it, with its own key.
     /// </summary>
-    public sealed class WireClient : IDisposable
+    internal sealed class WireClient : IDisposable
     {
         private readonly byte[] key = new byte[32];
         private readonly TcpClient socket = new TcpClient();
@@ -89,6 +89,14 @@ namespace FendaTro.Tests
             lock (answers)
             {
                 return answers.Any(answer => (string)answer["type"] == type);
+            }
+        }
+
+        public int Count(string type)
+        {
+            lock (answers)
+            {
+                return answers.Count(answer => (string)answer["type"] == type);
             }
         }
 
