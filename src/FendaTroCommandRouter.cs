@@ -163,11 +163,7 @@ namespace FendaTro
                     if (roomUser != null)
                     {
                         FendaTroStateOperations.ShowIgnoreState(roomUser);
-                        // Loading the avatar again shows or drops the ignore image.
-                        if (roomUser.Avatar != null && !string.IsNullOrEmpty(roomUser.Avatar.ImageLocation))
-                        {
-                            roomUser.Avatar.LoadAsync(roomUser.Avatar.ImageLocation);
-                        }
+                        ReloadAvatar(roomUser);
                     }
                     break;
 
@@ -305,6 +301,10 @@ namespace FendaTro
             if (roomUser.Avatar == null)
             {
                 roomUser.Avatar = FendaTroAvatarOperations.CreateUserAvatar(username, (string)user["avatar"]);
+                if (FendaTroSessionManager.ClientIgnoreList.Contains(username))
+                {
+                    ReloadAvatar(roomUser);
+                }
             }
 
             bool isLocalUser = username.Equals(FendaTroSessionManager.ClientUsername, StringComparison.OrdinalIgnoreCase);
@@ -327,6 +327,19 @@ namespace FendaTro
             if (notify && client.Default.ShowEnterExitNotifications && !isLocalUser && wasInLocalRoom != IsInLocalRoom(roomUser))
             {
                 FendaTroNotificationOperations.ShowChatroomNotification(username, username + (wasInLocalRoom ? " has left the chatroom" : " has entered the chatroom"));
+            }
+        }
+
+        /// <summary>
+        /// Loads the avatar again in the background: its LoadCompleted handler then shows the
+        /// ignore image for an ignored user and the real one for the others.
+        /// </summary>
+        private static void ReloadAvatar(FendaTroRoomUser roomUser)
+        {
+            if (roomUser.Avatar != null && !string.IsNullOrEmpty(roomUser.Avatar.ImageLocation))
+            {
+                roomUser.Avatar.WaitOnLoad = false;
+                roomUser.Avatar.LoadAsync(roomUser.Avatar.ImageLocation);
             }
         }
 

@@ -24,6 +24,11 @@ namespace FendaTro.Tests
         public string ServiceDomain => "http://127.0.0.1:" + WebPort;
         private readonly Process server;
 
+        /// <summary>
+        /// Exceptions the client's UI thread did not handle.
+        /// </summary>
+        public readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
+
         public ClientFixture()
         {
             Environment.SetEnvironmentVariable("FENDATRO_SERVICE_DOMAIN", ServiceDomain);
@@ -48,6 +53,8 @@ namespace FendaTro.Tests
             client.Default.FormState = FormWindowState.Normal;
             client.Default.FormSize = new System.Drawing.Size(1300, 850);
 
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (sender, e) => { lock (Errors) { Errors.Add(e.Exception); } };
             Thread uiThread = new Thread(() => Application.Run(new FrmClient())) { IsBackground = true };
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
@@ -64,7 +71,24 @@ namespace FendaTro.Tests
         {
             string url = ServiceDomain + path;
             Ui(() => FendaTroUtilityOperations.JoinChatroom(url));
-            WaitFor(() => Me.ChatroomURL == url && FrmClient.formClient.WebBrowser.Source.ToString().TrimEnd('/') == url, "the client to enter " + path);
+            WaitInRoom(path);
+        }
+
+        /// <summary>
+        /// Waits until the client is in that room and its browser shows the room: the client pumps
+        /// messages while it changes rooms, so a test must not start the next join before.
+        /// </summary>
+        public void WaitInRoom(string path)
+        {
+            string url = ServiceDomain + path;
+            try
+            {
+                WaitFor(() => Me.ChatroomURL == url && FrmClient.formClient.WebBrowser.Source.ToString().TrimEnd('/') == url, "the client to enter " + path);
+            }
+            catch (TimeoutException timeout)
+            {
+                throw new TimeoutException(timeout.Message + Ui(() => $" (in {Me.ChatroomURL}, browser at {FrmClient.formClient.WebBrowser.Source})"));
+            }
         }
 
         /// <summary>
@@ -101,6 +125,44 @@ namespace FendaTro.Tests
             Ui(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) }));
         }
 
+        /// <summary>
+        /// Clicks one of the client window's menu items, found by its field name.
+        /// </summary>
+        public void ClickMenu(string name)
+        {
+            Ui(() => ((ToolStripItem)typeof(FrmClient).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(FrmClient.formClient)).PerformClick());
+        }
+
+        /// <summary>
+        /// Opens a context menu and clicks its item with that text, as the mouse does.
+        /// </summary>
+        public void ClickMenuItem(ContextMenuStrip menu, string text)
+        {
+            Ui(() =>
+            {
+                typeof(ToolStripDropDown).GetMethod("OnOpening", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { new System.ComponentModel.CancelEventArgs() });
+                ToolStripItem item = menu.Items.Cast<ToolStripItem>().First(menuItem => menuItem.Text == text);
+                typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(item) });
+            });
+        }
+
+        /// <summary>
+        /// A control of a window, found by its name.
+        /// </summary>
+        public T Find<T>(Control parent, string name) where T : Control
+        {
+            return Ui(() => (T)parent.Controls.Find(name, true).First());
+        }
+
+        /// <summary>
+        /// Raises a mouse event (OnMouseDown, OnMouseMove, OnMouseUp, OnMouseDoubleClick) at a point of
+        /// the control, with the left button.
+        /// </summary>
+        public void Mouse(Control control, string handler, int x, int y)
+        {
+            Ui(() => typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) }));
+        }
+
         public T OpenForm<T>() where T : Form
         {
             WaitFor(() => Application.OpenForms.OfType<T>().Any(), typeof(T).Name);
@@ -127,6 +189,10 @@ namespace FendaTro.Tests
         /// </summary>
         public T Ui<T>(Func<T> function)
         {
+            if (!FrmClient.formClient.InvokeRequired)
+            {
+                return function();
+            }
             IAsyncResult result = FrmClient.formClient.BeginInvoke(function);
             if (!result.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(30)))
             {
@@ -145,7 +211,7 @@ namespace FendaTro.Tests
         /// </summary>
         public void WaitFor(Func<bool> condition, string what, int seconds = 20)
         {
-            Poll(() => Ui(condition), what, seconds);
+            Poll(() => Ui(condition), what + (Errors.Count > 0 ? " (client errors: " + string.Join(" | ", Errors) + ")" : ""), seconds);
         }
 
         public static void Poll(Func<bool> condition, string what, int seconds = 20)

@@ -27,6 +27,12 @@ namespace FendaTro.Tests
         {
             fixture.CloseForms();
             fixture.Join("/room/official/lobby");
+            lock (fixture.Errors)
+            {
+                Exception[] errors = fixture.Errors.ToArray();
+                fixture.Errors.Clear();
+                Assert.Empty(errors);
+            }
         }
 
         [Fact]
@@ -79,7 +85,7 @@ namespace FendaTro.Tests
                 fixture.Ui(() => FendaTroUtilityOperations.JoinChatroom(fixture.ServiceDomain + "/room/community/secret-garden"));
                 prompt = fixture.OpenForm<FrmUserInput>();
                 fixture.Ui(() => { prompt.TxtInput.Text = "garden123"; prompt.AcceptButton.PerformClick(); });
-                fixture.WaitFor(() => fixture.Me.ChatroomName == "Secret Garden", "Secret Garden");
+                fixture.WaitInRoom("/room/community/secret-garden");
 
                 fixture.Join("/room/events/bingo-night");
                 Assert.True(FendaTroBingoOperations.isBingoModeEnabled);
@@ -186,6 +192,203 @@ namespace FendaTro.Tests
                 fixture.Ui(() => Client.ObservingState.PerformClick());
                 fixture.WaitFor(() => fixture.Me.IsObservingChatroom && !Client.LocalAvatar.Visible && Client.LstRoomList.Nodes["Observing"].Nodes["DevAdmin"] != null, "the client to observe");
             }
+        }
+    
+        [Fact]
+        public void Job08AvatarsMoveFlipHideScaleAndOpenProfiles()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+            {
+                fixture.Observe(false);
+                PictureBox avatar = fixture.Ui(() => Client.LocalAvatar);
+                fixture.Mouse(avatar, "OnMouseDown", 5, 5);
+                fixture.Mouse(avatar, "OnMouseMove", 5 - fixture.Ui(() => avatar.Left), 5 - fixture.Ui(() => avatar.Top));
+                fixture.Mouse(avatar, "OnMouseUp", 5, 5);
+                JObject position = bob.WaitFor("vpchat_response_avatar_coordinates");
+                Assert.Equal(0, (double)position["x"]);
+                Assert.Equal(0, (double)position["y"]);
+
+                fixture.Ui(() => Client.LocalAvatarRightClick.Items["LocalAvatarRightClickFlipHorizontal"].PerformClick());
+                string flipped = (string)bob.WaitFor("vpchat_response_avatar_image")["avatar_path"];
+                fixture.WaitFor(() => Client.LocalAvatar.ImageLocation == fixture.ServiceDomain + flipped, "the flipped avatar shown");
+
+                PictureBox bobAvatar = fixture.Ui(() => FendaTroRoomUser.GetRoomUser("Bob").Avatar);
+                fixture.ClickMenu("AvatarShow");
+                Assert.False(fixture.Ui(() => bobAvatar.Visible));
+                fixture.ClickMenu("AvatarShow");
+                Assert.True(fixture.Ui(() => bobAvatar.Visible));
+
+                Size unscaled = fixture.Ui(() => ((Image)bobAvatar.Tag).Size);
+                fixture.ClickMenu("AvatarSmartScale");
+                Assert.True(client.Default.EnableSmartScaling);
+                double scale = fixture.Ui(() => Math.Min((double)Client.WebBrowser.Width / FendaTroEnvironmentManager.CLIENT_DEFAULT_BROWSER_WIDTH, (double)Client.WebBrowser.Height / FendaTroEnvironmentManager.CLIENT_DEFAULT_BROWSER_HEIGHT));
+                Assert.Equal((int)Math.Round(unscaled.Width * scale), fixture.Ui(() => bobAvatar.Width));
+                fixture.ClickMenu("AvatarSmartScale");
+                Assert.Equal(unscaled, fixture.Ui(() => bobAvatar.Size));
+
+                fixture.ClickMenuItem(bobAvatar.ContextMenuStrip, "View Profile");
+                FrmProfile profile = fixture.OpenForm<FrmProfile>();
+                Assert.Equal("Bob Lindqvist", fixture.Find<Label>(profile, "LblName").Text);
+                fixture.CloseForms();
+                fixture.Mouse(bobAvatar, "OnMouseDoubleClick", 3, 3);
+                Assert.Equal("Uppsala", fixture.Find<Label>(fixture.OpenForm<FrmProfile>(), "LblLocation").Text);
+            }
+        }
+    
+        [Fact]
+        public void Job09DroppingTheAvatarOnAnotherHooksThemAndUnhookUndoesIt()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+            {
+                fixture.Observe(false);
+                PictureBox avatar = fixture.Ui(() => Client.LocalAvatar);
+                PictureBox bobAvatar = fixture.Ui(() => FendaTroRoomUser.GetRoomUser("Bob").Avatar);
+                fixture.Mouse(avatar, "OnMouseDown", 0, 0);
+                fixture.Mouse(avatar, "OnMouseMove", fixture.Ui(() => bobAvatar.Left - avatar.Left), fixture.Ui(() => bobAvatar.Top - avatar.Top));
+                fixture.Mouse(avatar, "OnMouseUp", 0, 0);
+
+                Assert.Equal("Hook-DevAdmin|Bob", (string)bob.WaitFor("vpchat_response_group_create")["group_name"]);
+                fixture.WaitFor(() => Client.TabBox.TabPages.ContainsKey("IMTabPageHook-DevAdmin|Bob") && FendaTroRoomUser.GetRoomUser("Bob").IsHooked, "the hook tab");
+                Assert.Equal("DevAdmin", fixture.Ui(() => fixture.Me.HookHost));
+                Assert.Equal(fixture.Ui(() => avatar.Right), fixture.Ui(() => bobAvatar.Left));
+                Assert.Equal(FendaTroEnvironmentManager.HOOK_SIZE, fixture.Ui(() => bobAvatar.Size));
+
+                fixture.ClickMenuItem(bobAvatar.ContextMenuStrip, "Unhook");
+                bob.WaitFor("vpchat_response_group_destroy");
+                fixture.WaitFor(() => !Client.TabBox.TabPages.ContainsKey("IMTabPageHook-DevAdmin|Bob") && !fixture.Me.IsHooked, "the hook tab to close");
+            }
+        }
+
+        [Fact]
+        public void Job10IgnoringHidesTheUserAndUnignoringFromSettingsShowsThem()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+            {
+                PictureBox bobAvatar = fixture.Ui(() => FendaTroRoomUser.GetRoomUser("Bob").Avatar);
+                fixture.ClickMenuItem(bobAvatar.ContextMenuStrip, "Ignore");
+                Size ignoreImage = Resources.icons.avatar.ignore.Size;
+                fixture.WaitFor(() => FendaTroSessionManager.ClientIgnoreList.Contains("Bob") && bobAvatar.Image.Size == ignoreImage, "Bob's avatar showing the ignore image");
+
+                fixture.Ui(() => Client.TabBox.SelectedTab = Client.TabBox.TabPages["ChatTab"]);
+                bob.Send("vpchat_request_chatroom_message", new { chatroom_message = "can you hear me", is_global = true });
+                System.Threading.Thread.Sleep(500);
+                Assert.NotEqual(5, fixture.Ui(() => Client.TabBox.TabPages["GlobalTab"].ImageIndex));
+
+                fixture.ClickMenu("OptionsUserPreferences");
+                FrmSettings settings = fixture.OpenForm<FrmSettings>();
+                fixture.Ui(() => settings.Controls.Find("SettingsTabBox", true).OfType<TabControl>().First().SelectedIndex = 2);
+                ListBox ignored = fixture.Find<ListBox>(settings, "LstIgnoredUsers");
+                Assert.Equal(new[] { "Bob" }, fixture.Ui(() => ignored.Items.Cast<string>().ToArray()));
+                fixture.Ui(() => { ignored.SelectedIndex = 0; fixture.Find<Button>(settings, "ButtonRemoveIgnoredUser").PerformClick(); });
+                fixture.WaitFor(() => !FendaTroSessionManager.ClientIgnoreList.Contains("Bob") && bobAvatar.Image.Size == ((Image)bobAvatar.Tag).Size, "Bob's avatar back");
+            }
+        }
+
+        [Fact]
+        public void Job11ProfilesOpenForOthersAndForTheUser()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+            {
+                fixture.Ui(() => Client.LstRoomList.SelectedNode = Client.LstRoomList.Nodes[FendaTroEnvironmentManager.CLIENT_LOBBY_NAME].Nodes["Bob"]);
+                fixture.Ui(() => Client.Controls.Find("ButtonProfile", true).OfType<Button>().First().PerformClick());
+                FrmProfile profile = fixture.OpenForm<FrmProfile>();
+                Assert.Equal("Trivia night regular.", fixture.Find<TextBox>(profile, "TxtBiography").Text);
+
+                fixture.Ui(() => Client.LocalAvatarRightClick.Items["LocalAvatarRightClickEdit"].PerformClick());
+                Assert.Equal("Dana Vance", fixture.Find<Label>(fixture.OpenForm<FrmIdentity>(), "LblName").Text);
+            }
+        }
+
+        [Fact]
+        public void Job12LocateFindsAUserAndGoesToTheirRoom()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/community/bob-hangout"))
+            {
+                fixture.ClickMenu("ToolsLocateUser");
+                FrmLocate locate = fixture.OpenForm<FrmLocate>();
+                ListView results = fixture.Find<ListView>(locate, "LstResults");
+                fixture.Ui(() => { fixture.Find<TextBox>(locate, "TxtSearch").Text = "bo"; fixture.Find<Button>(locate, "ButtonSearch").PerformClick(); });
+                fixture.WaitFor(() => results.Items.Count == 1, "the search result");
+                Assert.Equal(new[] { "Bob", "Bob Hangout", "Public", fixture.ServiceDomain + "/room/community/bob-hangout" }, fixture.Ui(() => results.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text).ToArray()));
+
+                fixture.Ui(() => { results.Items[0].Selected = true; fixture.Find<Button>(locate, "ButtonGoTo").PerformClick(); });
+                fixture.WaitInRoom("/room/community/bob-hangout");
+            }
+        }
+
+        [Fact]
+        public void Job13RoomDirectoryListsRoomsAndJoinsOne()
+        {
+            fixture.ClickMenu("ToolsRoomDirectory");
+            FrmRoomDirectory directory = fixture.OpenForm<FrmRoomDirectory>();
+            fixture.WaitFor(() => directory.lstOfficial.Items.Count == 2 && directory.StatusOnlineNow.Text == "1 online", "the official rooms and server stats");
+            Assert.Equal(new[] { "Help Corner", "VPlaces Lobby" }, fixture.Ui(() => directory.lstOfficial.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text).OrderBy(name => name).ToArray()));
+
+            TabControl tabs = fixture.Find<TabControl>(directory, "DirectoryTabBox");
+            fixture.Ui(() => tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(tab => tab.Text == "Favorites"));
+            ListView favorites = fixture.Find<ListView>(directory, "lstFavorites");
+            fixture.WaitFor(() => favorites.Items.Count == 1, "the favorites");
+            Assert.Equal(FendaTroEnvironmentManager.CLIENT_LOBBY_NAME, fixture.Ui(() => favorites.Items[0].SubItems[1].Text));
+
+            fixture.Ui(() => tabs.SelectedIndex = 0);
+            fixture.WaitFor(() => directory.lstOfficial.Items.Count == 2, "the official rooms again");
+            fixture.Ui(() => { directory.lstOfficial.Items.Cast<ListViewItem>().First(item => item.SubItems[1].Text == "Help Corner").Selected = true; fixture.Find<Button>(directory, "ButtonJoin").PerformClick(); });
+            fixture.WaitInRoom("/room/official/help-corner");
+        }
+
+        [Fact]
+        public void Job14AccountOptionsShowTheBalanceTradeAndRefuseBadInput()
+        {
+            fixture.ClickMenu("PeldaNorManageAccount");
+            FrmAccountOptions account = fixture.OpenForm<FrmAccountOptions>();
+            TabControl options = fixture.Find<TabControl>(account, "tabAccountOptions");
+            TabControl manage = fixture.Find<TabControl>(account, "tabAccountManage");
+            fixture.Ui(() => options.SelectedTab = options.TabPages["tabAccount"]);
+            fixture.Ui(() => manage.SelectedTab = manage.TabPages["tabManageCoins"]);
+            Label balance = fixture.Find<Label>(account, "lblCurrency");
+            fixture.WaitFor(() => balance.Text != "0", "the balance");
+            int before = int.Parse(fixture.Ui(() => balance.Text));
+
+            fixture.Ui(() => { fixture.Find<TextBox>(account, "txtCurrencyUsername").Text = "Bob"; fixture.Find<TextBox>(account, "txtCurrencyAmount").Text = "25"; fixture.Find<Button>(account, "buttonTradeCurrency").PerformClick(); });
+            fixture.WaitFor(() => balance.Text == (before - 25).ToString(), "the balance after the trade");
+
+            fixture.Ui(() => { fixture.Find<TextBox>(account, "txtCurrencyAmount").Text = "ten"; fixture.Find<Button>(account, "buttonTradeCurrency").PerformClick(); });
+            fixture.WaitFor(() => Application.OpenForms.OfType<FrmMessages>().Any(message => message.Controls["LblMessage"].Text == "The amount field must be a valid whole number."), "the refusal");
+        }
+
+        [Fact]
+        public void Job15DisablingInstantMessagesInSettingsAnswersSendersWithTheStatus()
+        {
+            fixture.ClickMenu("OptionsUserPreferences");
+            FrmSettings settings = fixture.OpenForm<FrmSettings>();
+            fixture.Ui(() => { fixture.Find<TextBox>(settings, "TxtPMCustomMessage").Text = "Out to lunch"; fixture.Find<CheckBox>(settings, "ChkPMStatus").Checked = true; });
+            Assert.True(client.Default.DisableIM);
+            try
+            {
+                using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+                {
+                    bob.Send("vpchat_request_instant_message", new { im_group = "Bob|DevAdmin", im_message = "lunch?" });
+                    Assert.Equal("Out to lunch", (string)bob.WaitFor("vpchat_response_im_rejected")["status"]);
+                }
+            }
+            finally
+            {
+                fixture.Ui(() => fixture.Find<CheckBox>(settings, "ChkPMStatus").Checked = false);
+            }
+        }
+
+        [Fact]
+        public void Job16ThemesApplyToOpenWindowsAndReset()
+        {
+            fixture.ClickMenu("themesToolStripMenuItem");
+            FrmThemeSettings themes = fixture.OpenForm<FrmThemeSettings>();
+            fixture.Ui(() => { fixture.Find<TextBox>(themes, "txtBackgroundControlMenu").Text = "#112233"; fixture.Find<Button>(themes, "btnApply").PerformClick(); });
+            Assert.Equal("#112233", theme.Default.menuBackground);
+            Assert.Equal(ColorTranslator.FromHtml("#112233"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
+
+            fixture.Ui(() => fixture.Find<Button>(themes, "btnReset").PerformClick());
+            Assert.Equal("#494C48", theme.Default.menuBackground);
+            Assert.Equal(ColorTranslator.FromHtml("#494C48"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
         }
     }
 }
