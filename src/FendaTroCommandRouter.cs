@@ -224,6 +224,7 @@ namespace FendaTro
                 FendaTroSessionManager.ClientToken = null;
                 FendaTroNetworkOperations.ClientDisconnect();
                 FendaTroStateOperations.ClientOfflineState();
+                FrmClient.formClient.PeldaNorReconnect.Enabled = true;
                 return;
             }
 

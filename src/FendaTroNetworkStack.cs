@@ -26,7 +26,7 @@ namespace FendaTro
         /// <summary>
         /// Tries up to retries times, one second apart. Once connected it sends the sign-in request
         /// and reads answers until the link closes. When every try fails, the connection error is
-        /// shown and the client goes offline.
+        /// shown and the client goes offline, with Reconnect offered.
         /// </summary>
         public static async Task Connect(string host, int port, int retries, IProgress<string> operationsProgress, IProgress<string> commandProgress)
         {
@@ -55,6 +55,7 @@ namespace FendaTro
             {
                 FendaTroNotificationOperations.ShowClientNotification("Connection Error", string.Format("Unable to connect to {0}:{1}", host, port), "error");
                 FendaTroStateOperations.ClientOfflineState();
+                FrmClient.formClient.PeldaNorReconnect.Enabled = true;
                 return;
             }
 

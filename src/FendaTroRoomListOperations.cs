@@ -177,16 +177,13 @@ namespace FendaTro
                 }
             }
 
-            if ((e.State & TreeNodeStates.Selected) != 0)
+            Color background = (e.State & TreeNodeStates.Selected) != 0 ? ColorTranslator.FromHtml(Resources.settings.theme.Default.listviewHover) : e.Node.TreeView.BackColor;
+            using (SolidBrush backgroundBrush = new SolidBrush(background))
+            using (Font nodeFont = new Font(e.Node.TreeView.Font, e.Node.Parent == null ? FontStyle.Bold : FontStyle.Regular))
             {
-                using (SolidBrush selectedBackground = new SolidBrush(ColorTranslator.FromHtml(Resources.settings.theme.Default.listviewHover)))
-                {
-                    e.Graphics.FillRectangle(selectedBackground, e.Bounds);
-                }
+                e.Graphics.FillRectangle(backgroundBrush, e.Bounds);
+                TextRenderer.DrawText(e.Graphics, e.Node.Text, nodeFont, e.Bounds, ColorTranslator.FromHtml(color), TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
             }
-
-            Font nodeFont = e.Node.Parent == null ? new Font(e.Node.TreeView.Font, FontStyle.Bold) : e.Node.TreeView.Font;
-            TextRenderer.DrawText(e.Graphics, e.Node.Text, nodeFont, e.Bounds, ColorTranslator.FromHtml(color), TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
 
         public static void RoomList_BeforeExpand(object sender, TreeViewCancelEventArgs e)

@@ -96,6 +96,9 @@ namespace FendaTro.Tests
         /// </summary>
         internal WireClient SignIn(string username, string path, bool enter = true)
         {
+            // A connection of that user from an earlier test must be gone first, or its departure
+            // could arrive after this one's arrival.
+            WaitFor(() => FendaTroRoomUser.GetRoomUser(username) == null, username + " from an earlier test to leave");
             WireClient user = new WireClient(this, username);
             user.Send("vpchat_request_chatroom_join", new { chatroom_name = username + " room", chatroom_url = ServiceDomain + path, chatroom_password = (string)null });
             user.WaitFor("vpchat_response_chatroom_join");

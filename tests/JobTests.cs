@@ -390,5 +390,143 @@ namespace FendaTro.Tests
             Assert.Equal("#494C48", theme.Default.menuBackground);
             Assert.Equal(ColorTranslator.FromHtml("#494C48"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
         }
+    
+        [Fact]
+        public void Job17ConnectionSettingsAreSaved()
+        {
+            fixture.ClickMenu("connectionToolStripMenuItem");
+            FrmConnection connectionForm = fixture.OpenForm<FrmConnection>();
+            Assert.Equal("127.0.0.1", fixture.Find<TextBox>(connectionForm, "TxtServerAddress").Text);
+            Assert.Equal(fixture.ChatPort.ToString(), fixture.Find<TextBox>(connectionForm, "TxtServerPort").Text);
+            fixture.Ui(() => { fixture.Find<ComboBox>(connectionForm, "CmbMaxConnectionRetries").Text = "3"; fixture.Find<Button>(connectionForm, "ButtonClose").PerformClick(); });
+            Assert.Equal(3, connection.Default.serverMaxRetries);
+            connection.Default.serverMaxRetries = 2;
+        }
+
+        [Fact]
+        public void Job18AboutShowsTheVersion()
+        {
+            fixture.ClickMenu("aboutToolStripMenuItem");
+            Assert.Equal("PeldaNor Online Chat! > About [Version: 1.1]", fixture.Ui(() => fixture.OpenForm<FrmAbout>().Text));
+        }
+
+        [Fact]
+        public void Job19ChoosingACosmeticRoleShowsItToEveryone()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+            {
+                try
+                {
+                    fixture.Ui(() => Client.ClientRoles.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == "member").PerformClick());
+                    Assert.Equal("member", (string)bob.WaitFor("vpchat_response_cosmetic_role")["cosmetic_role"]);
+                    fixture.WaitFor(() => Client.ClientRoles.Text == "member" && Client.LstRoomList.Nodes["Observing"].Nodes["DevAdmin"].ImageKey == "member", "the member role shown");
+                }
+                finally
+                {
+                    fixture.Ui(() => Client.ClientRoles.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == "dev").PerformClick());
+                    fixture.WaitFor(() => Client.ClientRoles.Text == "dev", "the dev role back");
+                }
+            }
+        }
+
+        [Fact]
+        public void Job20BingoCallerCallsBallsForTheBingoRoomAndIsDeniedToOthers()
+        {
+            fixture.Join("/room/events/bingo-night");
+            using (WireClient bob = fixture.SignIn("Bob", "/room/events/bingo-night"))
+            {
+                fixture.ClickMenu("ToolsBingoControlPanel");
+                FrmBingoCaller caller = fixture.OpenForm<FrmBingoCaller>();
+                fixture.Ui(() => { fixture.Find<Button>(caller, "ButtonNewGame").PerformClick(); fixture.Find<Button>(caller, "ButtonCallBall").PerformClick(); });
+                string ball = (string)bob.WaitFor("vpchat_response_bingo_ball")["bingo_ball"];
+                Assert.Matches("^[BINGO][0-9]{1,2}$", ball);
+                fixture.WaitFor(() => FendaTroBingoOperations.labelBingoBall.Text == ball, "the ball on the logo");
+            }
+
+            fixture.CloseForms();
+            System.Collections.Generic.List<string> roles = FendaTroSessionManager.ClientRoles;
+            FendaTroSessionManager.ClientRoles = new System.Collections.Generic.List<string> { "member" };
+            try
+            {
+                fixture.ClickMenu("ToolsBingoControlPanel");
+                Assert.Equal("Access Denied", fixture.OpenForm<FrmMessages>().Text);
+                Assert.Empty(fixture.Ui(() => Application.OpenForms.OfType<FrmBingoCaller>().ToList()));
+            }
+            finally
+            {
+                FendaTroSessionManager.ClientRoles = roles;
+            }
+        }
+
+        [Fact]
+        public void Job21EmojiPanelAppendsKeywordsThatBecomeImages()
+        {
+            fixture.Observe(false);
+            fixture.Ui(() => Client.TabBox.SelectedTab = Client.TabBox.TabPages["ChatTab"]);
+            fixture.Ui(() => Client.ButtonRoomEmojis.PerformClick());
+            Assert.True(fixture.Ui(() => Client.EmojiPanel.Visible));
+            fixture.Ui(() => Client.TxtRoom.Text = "hi ");
+            fixture.Ui(() => Client.Controls.Find("EMOTE1", true).OfType<Button>().First().PerformClick());
+            Assert.Equal("hi :smile:", fixture.Ui(() => Client.TxtRoom.Text));
+            Assert.Contains("<img", FendaTroEmojiOperations.ParseEmoji("hi :smile:"));
+            fixture.Ui(() => { Client.TxtRoom.Clear(); Client.ButtonRoomEmojis.PerformClick(); });
+            Assert.False(fixture.Ui(() => Client.EmojiPanel.Visible));
+        }
+
+        [Fact]
+        public void Job22DisconnectAndReconnectWithAWrongAndTheRightPort()
+        {
+            using (WireClient bob = fixture.SignIn("Bob", "/room/official/lobby"))
+            {
+                fixture.ClickMenu("PeldaNorDisconnect");
+                fixture.WaitFor(() => !FendaTroNetworkOperations.IsClientConnected() && Client.ClientNetworkStatus.Text == "Offline" && !Client.TxtGlobal.Enabled && Client.PeldaNorReconnect.Enabled, "the offline state");
+                bob.WaitFor("vpchat_response_chatroom_user_exit", exit => (string)exit["username"] == "DevAdmin");
+            }
+
+            connection.Default.serverPort = fixture.WebPort + 1;
+            try
+            {
+                fixture.ClickMenu("PeldaNorReconnect");
+                Assert.Equal("Unable to connect to 127.0.0.1:" + (fixture.WebPort + 1), fixture.Find<Label>(fixture.OpenForm<FrmMessages>(), "LblMessage").Text);
+                Assert.Equal("Offline", fixture.Ui(() => Client.ClientNetworkStatus.Text));
+            }
+            finally
+            {
+                connection.Default.serverPort = fixture.ChatPort;
+            }
+
+            fixture.CloseForms();
+            fixture.WaitFor(() => Client.PeldaNorReconnect.Enabled, "Reconnect offered");
+            fixture.ClickMenu("PeldaNorReconnect");
+            fixture.WaitFor(() => Client.ClientNetworkStatus.Text == "Online" && fixture.Me != null, "the client online again");
+            fixture.WaitInRoom("/room/official/lobby");
+        }
+
+        [Fact]
+        public void Job23BrowserBackAndForwardJoinTheirRoomsAndZoomSteps()
+        {
+            fixture.Join("/room/official/help-corner");
+            fixture.Join("/room/official/lobby");
+            fixture.ClickMenu("BrowserBack");
+            fixture.WaitInRoom("/room/official/help-corner");
+            fixture.ClickMenu("BrowserForward");
+            fixture.WaitInRoom("/room/official/lobby");
+
+            fixture.ClickMenu("BrowserZoomIn");
+            Assert.Equal(1.1, fixture.Ui(() => Client.WebBrowser.ZoomFactor), 3);
+            fixture.ClickMenu("BrowserZoomOut");
+            Assert.Equal(1.0, fixture.Ui(() => Client.WebBrowser.ZoomFactor), 3);
+            fixture.ClickMenu("BrowserRefresh");
+            fixture.ClickMenu("BrowserStop");
+        }
+
+        [Fact]
+        public void Job24ChatBoxAutoScrollSettingIsSaved()
+        {
+            fixture.ClickMenu("ChatBoxRightClickScroll");
+            Assert.False(client.Default.ChatroomAutoScrollMessages);
+            fixture.ClickMenu("ChatBoxRightClickScroll");
+            Assert.True(client.Default.ChatroomAutoScrollMessages);
+        }
     }
 }
