@@ -210,6 +210,28 @@ namespace FendaTro.Tests
         }
 
         /// <summary>
+        /// Queues the action on the UI thread without waiting, for clicks that open a modal window.
+        /// </summary>
+        public void Post(Action action)
+        {
+            FrmClient.formClient.BeginInvoke(action);
+        }
+
+        /// <summary>
+        /// Answers the open or save file dialog that is showing with that file.
+        /// </summary>
+        public void AnswerFileDialog(string path)
+        {
+            WaitFor(() => Application.OpenForms.Cast<Form>().Any(form => form.GetType().Name == "DialogForm"), "a file dialog");
+            Ui(() =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().First(form => form.GetType().Name == "DialogForm");
+                dialog.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && !box.Text.Contains("(*.")).Text = path;
+                dialog.Controls.OfType<Button>().First(button => button.Text == "Save" || button.Text == "Open").PerformClick();
+            });
+        }
+
+        /// <summary>
         /// Polls the condition on the UI thread, letting the client handle its messages in between.
         /// </summary>
         public void WaitFor(Func<bool> condition, string what, int seconds = 20)

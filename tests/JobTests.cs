@@ -248,9 +248,8 @@ namespace FendaTro.Tests
                 fixture.Mouse(avatar, "OnMouseUp", 0, 0);
 
                 Assert.Equal("Hook-DevAdmin|Bob", (string)bob.WaitFor("vpchat_response_group_create")["group_name"]);
-                fixture.WaitFor(() => Client.TabBox.TabPages.ContainsKey("IMTabPageHook-DevAdmin|Bob") && FendaTroRoomUser.GetRoomUser("Bob").IsHooked, "the hook tab");
-                Assert.Equal("DevAdmin", fixture.Ui(() => fixture.Me.HookHost));
-                Assert.Equal(fixture.Ui(() => avatar.Right), fixture.Ui(() => bobAvatar.Left));
+                fixture.WaitFor(() => Client.TabBox.TabPages.ContainsKey("IMTabPageHook-DevAdmin|Bob") && bobAvatar.Left == avatar.Right && bobAvatar.Top == avatar.Top, "the hook tab and Bob beside the local avatar");
+                Assert.Equal("DevAdmin", fixture.Ui(() => FendaTroRoomUser.GetRoomUser("Bob").HookHost));
                 Assert.Equal(FendaTroEnvironmentManager.HOOK_SIZE, fixture.Ui(() => bobAvatar.Size));
 
                 fixture.ClickMenuItem(bobAvatar.ContextMenuStrip, "Unhook");
