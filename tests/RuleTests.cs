@@ -77,6 +77,38 @@ namespace FendaTro.Tests
             Assert.Equal("The amount field must be at least one crown", Refusal());
         }
 
+        [Fact]
+        public void AccountRoomsAreCreatedListedAndProtectedByTheirOwner()
+        {
+            fixture.ClickMenu("PeldaNorManageAccount");
+            FrmAccountOptions account = fixture.OpenForm<FrmAccountOptions>();
+            TabControl options = fixture.Find<TabControl>(account, "tabAccountOptions");
+            fixture.Ui(() => options.SelectedTab = options.TabPages["tabRooms"]);
+            fixture.Ui(() =>
+            {
+                fixture.Find<TextBox>(account, "txtRoomName").Text = "Quiet Corner";
+                fixture.Find<ComboBox>(account, "cmbRoomCategory").Text = "Community";
+                fixture.Find<Button>(account, "buttonCreateRoom").PerformClick();
+            });
+            fixture.WaitFor(() => Application.OpenForms.OfType<FrmMessages>().Any(message => message.Text == "Request Complete"), "the room created");
+
+            fixture.Ui(() => options.SelectedTab = options.TabPages["tabAccount"]);
+            TabControl manage = fixture.Find<TabControl>(account, "tabAccountManage");
+            fixture.Ui(() => manage.SelectedTab = manage.TabPages["tabManageChatrooms"]);
+            Func<ListViewItem> quietCorner = () => account.lstUserRooms.Items.Cast<ListViewItem>().FirstOrDefault(item => item.SubItems[1].Text == "Quiet Corner");
+            fixture.WaitFor(() => quietCorner() != null, "the new room in My Rooms");
+            Assert.Equal(0, fixture.Ui(() => quietCorner().ImageIndex));
+
+            fixture.Ui(() =>
+            {
+                quietCorner().Selected = true;
+                fixture.Find<TextBox>(account, "txtChatroomPassword").Text = "whisper123";
+                fixture.Find<TextBox>(account, "txtChatroomConfirm").Text = "whisper123";
+                fixture.Find<Button>(account, "buttonAddChatroomPassword").PerformClick();
+            });
+            fixture.WaitFor(() => quietCorner()?.ImageIndex == 1, "the room shown as private");
+        }
+
         private string Refusal()
         {
             FrmMessages message = fixture.OpenForm<FrmMessages>();
