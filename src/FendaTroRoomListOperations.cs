@@ -182,7 +182,7 @@ namespace FendaTro
             using (Font nodeFont = new Font(e.Node.TreeView.Font, e.Node.Parent == null ? FontStyle.Bold : FontStyle.Regular))
             {
                 e.Graphics.FillRectangle(backgroundBrush, e.Bounds);
-                TextRenderer.DrawText(e.Graphics, e.Node.Text, nodeFont, e.Bounds, ColorTranslator.FromHtml(color), TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                TextRenderer.DrawText(e.Graphics, e.Node.Text, nodeFont, e.Bounds, ColorTranslator.FromHtml(color), TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
             }
         }
 
