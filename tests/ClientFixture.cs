@@ -23,6 +23,7 @@ namespace FendaTro.Tests
         public readonly int WebPort = FreePort();
         public string ServiceDomain => "http://127.0.0.1:" + WebPort;
         private readonly Process server;
+        private readonly string home;
 
         /// <summary>
         /// Exceptions the client's UI thread did not handle.
@@ -32,6 +33,10 @@ namespace FendaTro.Tests
         public ClientFixture()
         {
             Environment.SetEnvironmentVariable("FENDATRO_SERVICE_DOMAIN", ServiceDomain);
+            // The client's settings and themes go to a folder of this run, not the user's.
+            home = Path.Combine(Path.GetTempPath(), "fendatro-tests-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, "config"));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "data"));
             string root = Path.GetDirectoryName(typeof(ClientFixture).Assembly.Location);
             while (!Directory.Exists(Path.Combine(root, "stubs", "server")))
             {
@@ -280,6 +285,10 @@ namespace FendaTro.Tests
         public void Dispose()
         {
             server.Kill();
+            if (Directory.Exists(home))
+            {
+                Directory.Delete(home, true);
+            }
         }
     }
 
