@@ -91,6 +91,14 @@ namespace FendaTro.Tests
                 Assert.True(FendaTroBingoOperations.isBingoModeEnabled);
                 fixture.Join("/room/official/lobby");
                 Assert.False(FendaTroBingoOperations.isBingoModeEnabled);
+
+                // Double-clicking a user in the room list joins their room.
+                fixture.Ui(() =>
+                {
+                    TreeNode bobNode = Client.LstRoomList.Nodes["Help Corner"].Nodes["Bob"];
+                    typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Client.LstRoomList, new object[] { new TreeNodeMouseClickEventArgs(bobNode, MouseButtons.Left, 2, 0, 0) });
+                });
+                fixture.WaitInRoom("/room/official/help-corner");
             }
         }
 
@@ -165,6 +173,14 @@ namespace FendaTro.Tests
                 Assert.False(bob.Received("vpchat_response_instant_message"));
             }
 
+            // The tab's right-click menu renames and closes it.
+            TabMenu("IMTabPageBob|DevAdmin", "TabRightClickRename");
+            FrmUserInput rename = fixture.OpenForm<FrmUserInput>();
+            fixture.Ui(() => { rename.TxtInput.Text = "Bobby"; rename.AcceptButton.PerformClick(); });
+            fixture.WaitFor(() => Client.TabBox.TabPages["IMTabPageBob|DevAdmin"].Text == "Bobby", "the renamed tab");
+            TabMenu("IMTabPageBob|DevAdmin", "TabRightClickClose");
+            fixture.WaitFor(() => !Client.TabBox.TabPages.ContainsKey("IMTabPageBob|DevAdmin"), "the closed tab");
+
             fixture.Ui(() => FendaTroIMOperations.CreateInstantMessageTab("Alice|DevAdmin", true, "im"));
             TextBox aliceInput = fixture.Ui(() => Client.Controls.Find("Alice|DevAdmin", true).OfType<TextBox>().First());
             fixture.Ui(() => aliceInput.Text = "see you later");
@@ -174,6 +190,19 @@ namespace FendaTro.Tests
                 alice.Send("vpchat_request_offline_ims");
                 Assert.Equal("see you later", (string)alice.WaitFor("vpchat_response_offline_ims")["messages"][0]["message"]);
             }
+        }
+
+        /// <summary>
+        /// Right-clicks a tab and clicks an item of the menu that opens.
+        /// </summary>
+        private void TabMenu(string tabName, string item)
+        {
+            fixture.Ui(() =>
+            {
+                Rectangle tab = Client.TabBox.GetTabRect(Client.TabBox.TabPages.IndexOfKey(tabName));
+                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Client.TabBox, new object[] { new MouseEventArgs(MouseButtons.Right, 1, tab.X + 3, tab.Y + 3, 0) });
+            });
+            fixture.Post(() => ((ToolStripItem)typeof(FrmClient).GetField(item, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Client)).PerformClick());
         }
 
         [Fact]
