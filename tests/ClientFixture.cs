@@ -231,7 +231,7 @@ namespace FendaTro.Tests
             Ui(() =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().First(form => form.GetType().Name == "DialogForm");
-                dialog.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && !box.Text.Contains("(*.")).Text = path;
+                dialog.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
                 dialog.Controls.OfType<Button>().First(button => button.Text == "Save" || button.Text == "Open").PerformClick();
             });
         }

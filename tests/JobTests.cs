@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FendaTro.Resources.settings;
@@ -236,6 +237,17 @@ namespace FendaTro.Tests
                 JObject position = bob.WaitFor("vpchat_response_avatar_coordinates");
                 Assert.Equal(0, (double)position["x"]);
                 Assert.Equal(0, (double)position["y"]);
+
+                string upload = Path.Combine(Path.GetTempPath(), "fendatro-avatar.png");
+                using (Bitmap image = new Bitmap(40, 50))
+                {
+                    image.Save(upload, System.Drawing.Imaging.ImageFormat.Png);
+                }
+                fixture.Post(() => fixture.ClickMenu("AvatarChange"));
+                fixture.AnswerFileDialog(upload);
+                string changed = (string)bob.WaitFor("vpchat_response_avatar_image")["avatar_path"];
+                fixture.WaitFor(() => Client.LocalAvatar.ImageLocation == fixture.ServiceDomain + changed && Client.LocalAvatar.Image.Size == new Size(40, 50), "the uploaded avatar shown");
+                bob.Clear();
 
                 fixture.Ui(() => Client.LocalAvatarRightClick.Items["LocalAvatarRightClickFlipHorizontal"].PerformClick());
                 string flipped = (string)bob.WaitFor("vpchat_response_avatar_image")["avatar_path"];
