@@ -80,15 +80,16 @@ namespace FendaTro.Tests
         }
 
         /// <summary>
-        /// Waits until the client is in that room and its browser shows the room: the client pumps
-        /// messages while it changes rooms, so a test must not start the next join before.
+        /// Waits until the client is in that room, has sent its browser there (the address box shows
+        /// it) and the browser shows the room: the client pumps messages while it changes rooms, so a
+        /// test must not start the next join or navigation before.
         /// </summary>
         public void WaitInRoom(string path)
         {
             string url = ServiceDomain + path;
             try
             {
-                WaitFor(() => Me.ChatroomURL == url && FrmClient.formClient.WebBrowser.Source.ToString().TrimEnd('/') == url, "the client to enter " + path);
+                WaitFor(() => Me.ChatroomURL == url && FendaTroThemeOperations.TxtBrowserURL.Text == url && FrmClient.formClient.WebBrowser.Source.ToString().TrimEnd('/') == url, "the client to enter " + path);
             }
             catch (TimeoutException timeout)
             {
@@ -121,6 +122,12 @@ namespace FendaTro.Tests
         /// </summary>
         public void Observe(bool observing)
         {
+            // Asking for the state the user is already in would bring a late answer that moves the
+            // avatars back to their saved places in the middle of a test.
+            if (Ui(() => Me.IsObservingChatroom == observing))
+            {
+                return;
+            }
             Ui(() => FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendObservingChatroomUpdateRequest(observing)));
             WaitFor(() => Me.IsObservingChatroom == observing, "observing " + observing);
         }
