@@ -19,7 +19,11 @@ namespace FendaTro
         public FrmProfile(string username, string name, string location, string biography, string avatar)
         {
             InitializeComponent();
-            formProfile = this;
+            // The user's own profile (FrmIdentity) keeps its own reference.
+            if (GetType() == typeof(FrmProfile))
+            {
+                formProfile = this;
+            }
 
             profileUsername = username;
             profileAvatar = avatar;
@@ -57,7 +61,7 @@ namespace FendaTro
         }
 
         // The avatar is a path on the web service, loaded like the room avatars.
-        private void LoadAvatar(string avatar)
+        protected void LoadAvatar(string avatar)
         {
             if (string.IsNullOrWhiteSpace(avatar))
             {
