@@ -4,22 +4,35 @@ using System.Windows.Forms;
 namespace FendaTro
 {
     /// <summary>
-    /// Shows the signed-in user's own profile, opened by FendaTroUtilityOperations.ShowProfile: the
-    /// profile window with a Manage Account button.
+    /// Shows the signed-in user's own profile, opened by FendaTroUtilityOperations.ShowProfile.
     /// </summary>
-    public partial class FrmIdentity : FrmProfile
+    public partial class FrmIdentity : Form
     {
         /// <summary>
         /// The open identity window, so the static UpdateIdentityAvatar can reach it.
         /// </summary>
         private static FrmIdentity formIdentity;
 
+        private readonly string profileAvatar;
+
         public FrmIdentity(string username, string name, string location, string biography, string avatar)
-            : base(username, name, location, biography, avatar)
         {
             InitializeComponent();
             formIdentity = this;
+
+            profileAvatar = avatar;
             Text = "PeldaNor Online Chat! > My Profile > " + username;
+            LblUsername.Text = username;
+            LblName.Text = name;
+            LblLocation.Text = location;
+            // The text box only breaks lines on "\r\n".
+            TxtBiography.Text = (biography ?? string.Empty).Replace("\r\n", "\n").Replace("\n", "\r\n");
+        }
+
+        private void FrmIdentity_Load(object sender, EventArgs e)
+        {
+            FendaTroThemeOperations.ThemeControls(this);
+            LoadAvatar(profileAvatar);
         }
 
         private void FrmIdentity_FormClosed(object sender, FormClosedEventArgs e)
@@ -44,6 +57,25 @@ namespace FendaTro
         private void ButtonManageAccount_Click(object sender, EventArgs e)
         {
             FendaTroUtilityOperations.OpenForm<FrmAccountOptions>(this);
+        }
+
+        // The avatar is a path on the web service, loaded like the room avatars.
+        private void LoadAvatar(string avatar)
+        {
+            if (string.IsNullOrWhiteSpace(avatar))
+            {
+                PbAvatar.Image = FendaTro.Resources.icons.avatar.loading;
+                return;
+            }
+
+            try
+            {
+                PbAvatar.LoadAsync(FendaTroEnvironmentManager.SERVICE_DOMAIN + avatar);
+            }
+            catch
+            {
+                PbAvatar.Image = FendaTro.Resources.icons.avatar.loading;
+            }
         }
     }
 }

@@ -19,11 +19,7 @@ namespace FendaTro
         public FrmProfile(string username, string name, string location, string biography, string avatar)
         {
             InitializeComponent();
-            // The user's own profile (FrmIdentity) keeps its own reference.
-            if (GetType() == typeof(FrmProfile))
-            {
-                formProfile = this;
-            }
+            formProfile = this;
 
             profileUsername = username;
             profileAvatar = avatar;
@@ -61,7 +57,7 @@ namespace FendaTro
         }
 
         // The avatar is a path on the web service, loaded like the room avatars.
-        protected void LoadAvatar(string avatar)
+        private void LoadAvatar(string avatar)
         {
             if (string.IsNullOrWhiteSpace(avatar))
             {
