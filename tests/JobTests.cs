@@ -167,6 +167,8 @@ namespace FendaTro.Tests
 
                 // With IMs disabled the sender gets the status instead.
                 bob.Send("vpchat_request_im_state_update", new { state = true, status = "Busy painting" });
+                bob.Send("vpchat_request_heartbeat");
+                bob.WaitFor("vpchat_response_heartbeat");
                 bob.Clear();
                 fixture.Ui(() => { input.Text = "still there?"; });
                 fixture.Press(input, Keys.Return);
