@@ -292,9 +292,13 @@ namespace FendaTro.Tests
         public void Dispose()
         {
             server.Kill();
-            if (Directory.Exists(home))
+            try
             {
                 Directory.Delete(home, true);
+            }
+            catch (IOException)
+            {
+                // the client's threads may still be writing its settings there; it is a temporary folder
             }
         }
     }
