@@ -32,7 +32,7 @@ namespace FendaTro
         private void FrmIdentity_Load(object sender, EventArgs e)
         {
             FendaTroThemeOperations.ThemeControls(this);
-            LoadAvatar(profileAvatar);
+            FrmProfile.LoadAvatar(PbAvatar, profileAvatar);
         }
 
         private void FrmIdentity_FormClosed(object sender, FormClosedEventArgs e)
@@ -50,32 +50,13 @@ namespace FendaTro
         {
             if (formIdentity != null)
             {
-                formIdentity.LoadAvatar(avatar);
+                FrmProfile.LoadAvatar(formIdentity.PbAvatar, avatar);
             }
         }
 
         private void ButtonManageAccount_Click(object sender, EventArgs e)
         {
             FendaTroUtilityOperations.OpenForm<FrmAccountOptions>(this);
-        }
-
-        // The avatar is a path on the web service, loaded like the room avatars.
-        private void LoadAvatar(string avatar)
-        {
-            if (string.IsNullOrWhiteSpace(avatar))
-            {
-                PbAvatar.Image = FendaTro.Resources.icons.avatar.loading;
-                return;
-            }
-
-            try
-            {
-                PbAvatar.LoadAsync(FendaTroEnvironmentManager.SERVICE_DOMAIN + avatar);
-            }
-            catch
-            {
-                PbAvatar.Image = FendaTro.Resources.icons.avatar.loading;
-            }
         }
     }
 }

@@ -34,7 +34,7 @@ namespace FendaTro
         private void FrmProfile_Load(object sender, EventArgs e)
         {
             FendaTroThemeOperations.ThemeControls(this);
-            LoadAvatar(profileAvatar);
+            LoadAvatar(PbAvatar, profileAvatar);
         }
 
         private void FrmProfile_FormClosed(object sender, FormClosedEventArgs e)
@@ -52,26 +52,28 @@ namespace FendaTro
         {
             if (formProfile != null && string.Equals(formProfile.profileUsername.Trim(), username.Trim(), StringComparison.OrdinalIgnoreCase))
             {
-                formProfile.LoadAvatar(avatar);
+                LoadAvatar(formProfile.PbAvatar, avatar);
             }
         }
 
-        // The avatar is a path on the web service, loaded like the room avatars.
-        private void LoadAvatar(string avatar)
+        /// <summary>
+        /// Loads an avatar, a path on the web service, into a profile window's picture box, like the room avatars.
+        /// </summary>
+        internal static void LoadAvatar(PictureBox avatarBox, string avatar)
         {
             if (string.IsNullOrWhiteSpace(avatar))
             {
-                PbAvatar.Image = FendaTro.Resources.icons.avatar.loading;
+                avatarBox.Image = FendaTro.Resources.icons.avatar.loading;
                 return;
             }
 
             try
             {
-                PbAvatar.LoadAsync(FendaTroEnvironmentManager.SERVICE_DOMAIN + avatar);
+                avatarBox.LoadAsync(FendaTroEnvironmentManager.SERVICE_DOMAIN + avatar);
             }
             catch
             {
-                PbAvatar.Image = FendaTro.Resources.icons.avatar.loading;
+                avatarBox.Image = FendaTro.Resources.icons.avatar.loading;
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -48,8 +47,8 @@ namespace FendaTro.Tests
                 request["parameters"] = JsonConvert.SerializeObject(parameters);
             }
 
-            byte[] data = Gzip(Encoding.UTF8.GetBytes(request.ToString(Formatting.None)));
-            JObject frame = new JObject { ["is_encrypted"] = type != "vpchat_request_authentication", ["client_token"] = Convert.ToBase64String(Gzip(Encoding.UTF8.GetBytes(Token))) };
+            byte[] data = FendaTroUtilityOperations.CompressData(request.ToString(Formatting.None));
+            JObject frame = new JObject { ["is_encrypted"] = type != "vpchat_request_authentication", ["client_token"] = Convert.ToBase64String(FendaTroUtilityOperations.CompressData(Token)) };
             if (type != "vpchat_request_authentication")
             {
                 byte[] iv = new byte[16];
@@ -145,26 +144,10 @@ namespace FendaTro.Tests
                     data = aes.CreateDecryptor(key, Convert.FromBase64String((string)response["iv"])).TransformFinalBlock(data, 0, data.Length);
                 }
             }
-            using (GZipStream gzip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
-            using (StreamReader reader = new StreamReader(gzip, Encoding.UTF8))
+            JObject answer = JObject.Parse(FendaTroUtilityOperations.DecompressData(data));
+            lock (answers)
             {
-                JObject answer = JObject.Parse(reader.ReadToEnd());
-                lock (answers)
-                {
-                    answers.Add(answer);
-                }
-            }
-        }
-
-        private static byte[] Gzip(byte[] data)
-        {
-            using (MemoryStream output = new MemoryStream())
-            {
-                using (GZipStream gzip = new GZipStream(output, CompressionMode.Compress))
-                {
-                    gzip.Write(data, 0, data.Length);
-                }
-                return output.ToArray();
+                answers.Add(answer);
             }
         }
 
