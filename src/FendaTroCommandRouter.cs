@@ -76,6 +76,11 @@ namespace FendaTro
                     {
                         FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendObservingChatroomUpdateRequest(false));
                     }
+                    else
+                    {
+                        // The answer lists the local user as the join left them, observing: the button and room box follow.
+                        FendaTroStateOperations.ShowObservingButtonState(FendaTroSessionManager.ClientUsername, FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername)?.IsObservingChatroom ?? true);
+                    }
                     break;
 
                 case "vpchat_response_chatroom_user_update":
@@ -255,14 +260,15 @@ namespace FendaTro
         }
 
         /// <summary>
-        /// Replaces the whole user list with the server's.
+        /// Replaces the whole user list with the server's. The local user's entry goes first, so
+        /// that the users of the local user's room are known to be there when they are placed.
         /// </summary>
         private static async Task ShowRoomUsers(JArray users)
         {
             FendaTroRoomUser.RemoveAllCurrentRoomUsers();
             FendaTroRoomListOperations.ClearRoomList();
 
-            foreach (JObject user in users.Cast<JObject>())
+            foreach (JObject user in users.Cast<JObject>().OrderByDescending(user => string.Equals((string)user["username"], FendaTroSessionManager.ClientUsername, StringComparison.OrdinalIgnoreCase)))
             {
                 await ShowRoomUser(user, false);
             }

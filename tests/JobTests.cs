@@ -221,8 +221,11 @@ namespace FendaTro.Tests
                 Assert.NotNull(fixture.Ui(() => Client.LstRoomList.Nodes[FendaTroEnvironmentManager.CLIENT_LOBBY_NAME].Nodes["DevAdmin"]));
 
                 fixture.WaitFor(() => Client.ObservingState.Enabled && Client.ObservingState.Text == "OBSERVE", "the cooldown to end", 10);
-                fixture.Ui(() => Client.ObservingState.PerformClick());
+
+                // A join starts the user observing: the button offers ENTER and the room box is off.
+                fixture.Join("/room/official/help-corner");
                 fixture.WaitFor(() => fixture.Me.IsObservingChatroom && !Client.LocalAvatar.Visible && Client.LstRoomList.Nodes["Observing"].Nodes["DevAdmin"] != null, "the client to observe");
+                Assert.True(fixture.Ui(() => Client.ObservingState.Text.StartsWith("ENTER") && !Client.TxtRoom.Enabled));
             }
         }
     
@@ -523,25 +526,30 @@ namespace FendaTro.Tests
                 fixture.ClickMenu("PeldaNorDisconnect");
                 fixture.WaitFor(() => !FendaTroNetworkOperations.IsClientConnected() && Client.ClientNetworkStatus.Text == "Offline" && !Client.TxtGlobal.Enabled && Client.PeldaNorReconnect.Enabled, "the offline state");
                 bob.WaitFor("vpchat_response_chatroom_user_exit", exit => (string)exit["username"] == "DevAdmin");
-            }
 
-            connection.Default.serverPort = fixture.WebPort + 1;
-            try
-            {
+                connection.Default.serverPort = fixture.WebPort + 1;
+                try
+                {
+                    fixture.ClickMenu("PeldaNorReconnect");
+                    Assert.Equal("Unable to connect to 127.0.0.1:" + (fixture.WebPort + 1), fixture.Find<Label>(fixture.OpenForm<FrmMessages>(), "LblMessage").Text);
+                    Assert.Equal("Offline", fixture.Ui(() => Client.ClientNetworkStatus.Text));
+                }
+                finally
+                {
+                    connection.Default.serverPort = fixture.ChatPort;
+                }
+
+                fixture.CloseForms();
+                fixture.WaitFor(() => Client.PeldaNorReconnect.Enabled, "Reconnect offered");
                 fixture.ClickMenu("PeldaNorReconnect");
-                Assert.Equal("Unable to connect to 127.0.0.1:" + (fixture.WebPort + 1), fixture.Find<Label>(fixture.OpenForm<FrmMessages>(), "LblMessage").Text);
-                Assert.Equal("Offline", fixture.Ui(() => Client.ClientNetworkStatus.Text));
-            }
-            finally
-            {
-                connection.Default.serverPort = fixture.ChatPort;
-            }
+                fixture.WaitFor(() => Client.ClientNetworkStatus.Text == "Online" && fixture.Me != null, "the client online again");
+                fixture.WaitInRoom("/room/official/lobby");
 
-            fixture.CloseForms();
-            fixture.WaitFor(() => Client.PeldaNorReconnect.Enabled, "Reconnect offered");
-            fixture.ClickMenu("PeldaNorReconnect");
-            fixture.WaitFor(() => Client.ClientNetworkStatus.Text == "Online" && fixture.Me != null, "the client online again");
-            fixture.WaitInRoom("/room/official/lobby");
+                // Bob, signed in before the user now, is listed first in the lobby's user list.
+                PictureBox bobAvatar = fixture.Ui(() => FendaTroRoomUser.GetRoomUser("Bob").Avatar);
+                Assert.True(fixture.Ui(() => bobAvatar.Parent == Client.BrowserPanel && bobAvatar.Visible));
+                Assert.Equal((int)Math.Round(20.0 * fixture.Ui(() => Client.WebBrowser.Width - bobAvatar.Width) / 100), fixture.Ui(() => bobAvatar.Left));
+            }
         }
 
         [Fact]
