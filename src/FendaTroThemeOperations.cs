@@ -557,9 +557,10 @@ namespace FendaTro
 			}
 		}
 
+		// Applies a theme file of the client theme directory, named by its full path
 		public static void ApplyThemeFromList(string themeName)
 		{
-			MessageBox.Show(themeName);
+			ApplyThemeColor(JsonConvert.DeserializeObject<KeyValuePair<string, string>[]>(File.ReadAllText(themeName)));
 		}
 
 

@@ -96,6 +96,7 @@ namespace FendaTro
             this.txtCurrencyUsername = new System.Windows.Forms.TextBox();
             this.purchaseCurrencyTab = new System.Windows.Forms.TabPage();
             this.linkLabelPurchase = new System.Windows.Forms.LinkLabel();
+            this.linkCustomerSupport = new System.Windows.Forms.LinkLabel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.PbCoin = new System.Windows.Forms.PictureBox();
             this.lblCurrency = new System.Windows.Forms.Label();
@@ -844,6 +845,7 @@ namespace FendaTro
             // purchaseCurrencyTab
             // 
             this.purchaseCurrencyTab.Controls.Add(this.linkLabelPurchase);
+            this.purchaseCurrencyTab.Controls.Add(this.linkCustomerSupport);
             this.purchaseCurrencyTab.Location = new System.Drawing.Point(4, 31);
             this.purchaseCurrencyTab.Name = "purchaseCurrencyTab";
             this.purchaseCurrencyTab.Size = new System.Drawing.Size(470, 127);
@@ -861,6 +863,17 @@ namespace FendaTro
             this.linkLabelPurchase.TabStop = true;
             this.linkLabelPurchase.Text = "Click here to visit the shop";
             this.linkLabelPurchase.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelPurchase_LinkClicked);
+            // 
+            // linkCustomerSupport
+            // 
+            this.linkCustomerSupport.AutoSize = true;
+            this.linkCustomerSupport.Location = new System.Drawing.Point(126, 75);
+            this.linkCustomerSupport.Name = "linkCustomerSupport";
+            this.linkCustomerSupport.Size = new System.Drawing.Size(216, 20);
+            this.linkCustomerSupport.TabIndex = 1;
+            this.linkCustomerSupport.TabStop = true;
+            this.linkCustomerSupport.Text = "Click here to contact customer support";
+            this.linkCustomerSupport.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkCustomerSupport_LinkClicked);
             // 
             // groupBox1
             // 
@@ -1029,6 +1042,7 @@ namespace FendaTro
         private System.Windows.Forms.TabPage tradeCurrencyTab;
         private System.Windows.Forms.TabPage purchaseCurrencyTab;
         private System.Windows.Forms.LinkLabel linkLabelPurchase;
+        private System.Windows.Forms.LinkLabel linkCustomerSupport;
         private System.Windows.Forms.Label lblCurrencyUsername;
         private System.Windows.Forms.TextBox txtCurrencyUsername;
         public System.Windows.Forms.Label lblCurrency;

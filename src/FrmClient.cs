@@ -279,6 +279,10 @@ namespace FendaTro
             ButtonGlobalEmojis.Click += FendaTroEmojiOperations.ToggleEmojiPanel_Click;
             FendaTroThemeOperations.TxtBrowserURL.KeyDown -= TxtBrowserURL_KeyDown;
             FendaTroThemeOperations.TxtBrowserURL.KeyDown += TxtBrowserURL_KeyDown;
+            ToolsIgnoreList.Click -= OptionsUserPreferences_Click;
+            ToolsIgnoreList.Click += OptionsUserPreferences_Click;
+            ClientBalanceTrade.Click -= PeldaNorManageAccount_Click;
+            ClientBalanceTrade.Click += PeldaNorManageAccount_Click;
 
             // This must run after InitializeComponent and after formClient is assigned, since it
             // works on the form's emote buttons.

@@ -2211,6 +2211,7 @@ namespace FendaTro
             this.lstThemes.UseCompatibleStateImageBehavior = false;
             this.lstThemes.View = System.Windows.Forms.View.List;
             this.lstThemes.DrawItem += new System.Windows.Forms.DrawListViewItemEventHandler(this.lstThemes_DrawItem);
+            this.lstThemes.ItemActivate += new System.EventHandler(this.lstThemes_ItemActivate);
             // 
             // themeHeader
             // 

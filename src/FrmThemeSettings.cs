@@ -535,6 +535,15 @@ namespace FendaTro
         }
 
         /// <summary>
+        /// Activating a theme (double-click or Enter) applies its file, found in the folder that
+        /// RefreshThemeList keeps in the list's Tag.
+        /// </summary>
+        private void lstThemes_ItemActivate(object sender, EventArgs e)
+        {
+            FendaTroThemeOperations.ApplyThemeFromList(System.IO.Path.Combine((string)lstThemes.Tag, lstThemes.SelectedItems[0].Text + ".vpt"));
+        }
+
+        /// <summary>
         /// The list is OwnerDraw, so every item passes through here. Only selected items are
         /// painted by hand; the rest fall back to default drawing. Colours are read from settings
         /// on each paint, so after Apply the next repaint shows the new theme.

@@ -319,7 +319,7 @@ namespace FendaTro.Tests
                 System.Threading.Thread.Sleep(500);
                 Assert.NotEqual(5, fixture.Ui(() => Client.TabBox.TabPages["GlobalTab"].ImageIndex));
 
-                fixture.ClickMenu("OptionsUserPreferences");
+                fixture.ClickMenu("ToolsIgnoreList");
                 FrmSettings settings = fixture.OpenForm<FrmSettings>();
                 fixture.Ui(() => settings.Controls.Find("SettingsTabBox", true).OfType<TabControl>().First().SelectedIndex = 2);
                 ListBox ignored = fixture.Find<ListBox>(settings, "LstIgnoredUsers");
@@ -384,7 +384,7 @@ namespace FendaTro.Tests
         [Fact]
         public void Job14AccountOptionsShowTheBalanceTradeAndRefuseBadInput()
         {
-            fixture.ClickMenu("PeldaNorManageAccount");
+            fixture.ClickMenu("ClientBalanceTrade");
             FrmAccountOptions account = fixture.OpenForm<FrmAccountOptions>();
             TabControl options = fixture.Find<TabControl>(account, "tabAccountOptions");
             TabControl manage = fixture.Find<TabControl>(account, "tabAccountManage");
@@ -425,13 +425,29 @@ namespace FendaTro.Tests
         [Fact]
         public void Job16ThemesApplyToOpenWindowsAndReset()
         {
+            string forest = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Themes", "forest.vpt");
+            Directory.CreateDirectory(Path.GetDirectoryName(forest));
+            File.WriteAllText(forest, "[{\"Key\":\"activeTheme\",\"Value\":\"forest\"},{\"Key\":\"menuBackground\",\"Value\":\"#224466\"}]");
             fixture.ClickMenu("themesToolStripMenuItem");
             FrmThemeSettings themes = fixture.OpenForm<FrmThemeSettings>();
-            fixture.Ui(() => { fixture.Find<TextBox>(themes, "txtBackgroundControlMenu").Text = "#112233"; fixture.Find<Button>(themes, "btnApply").PerformClick(); });
-            Assert.Equal("#112233", theme.Default.menuBackground);
-            Assert.Equal(ColorTranslator.FromHtml("#112233"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
+            try
+            {
+                // A theme of the client's theme folder, chosen in the list, is applied.
+                ListView list = fixture.Find<ListView>(themes, "lstThemes");
+                fixture.Ui(() => list.Items.Cast<ListViewItem>().First(item => item.Text == "forest").Selected = true);
+                fixture.Ui(() => typeof(ListView).GetMethod("OnItemActivate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty }));
+                Assert.Equal("forest", theme.Default.activeTheme);
+                Assert.Equal(ColorTranslator.FromHtml("#224466"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
 
-            fixture.Ui(() => fixture.Find<Button>(themes, "btnReset").PerformClick());
+                fixture.Ui(() => { fixture.Find<TextBox>(themes, "txtBackgroundControlMenu").Text = "#112233"; fixture.Find<Button>(themes, "btnApply").PerformClick(); });
+                Assert.Equal("#112233", theme.Default.menuBackground);
+                Assert.Equal(ColorTranslator.FromHtml("#112233"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
+            }
+            finally
+            {
+                fixture.Ui(() => fixture.Find<Button>(themes, "btnReset").PerformClick());
+                File.Delete(forest);
+            }
             Assert.Equal("#494C48", theme.Default.menuBackground);
             Assert.Equal(ColorTranslator.FromHtml("#494C48"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
         }
