@@ -31,10 +31,9 @@ namespace FendaTro
         {
             byte[] imageBytes = Convert.FromBase64String(b64String);
 
-            using (MemoryStream memStream = new MemoryStream(imageBytes))
-            {
-                return Image.FromStream(memStream);
-            }
+            // GDI+ reads from the stream for as long as the image lives, so the stream is left
+            // open and goes with the image.
+            return Image.FromStream(new MemoryStream(imageBytes));
         }
 
         /// <summary>
@@ -140,6 +139,8 @@ namespace FendaTro
                 };
 
                 avatarTooltip.SetToolTip(localAvatar, username);
+                // The bubble of an earlier call is disposed, which also removes it from the avatar.
+                localAvatar.Controls["typingBubble"]?.Dispose();
                 localAvatar.Controls.Add(typingBubbleControl);
 
                 try

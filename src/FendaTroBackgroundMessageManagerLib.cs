@@ -647,6 +647,7 @@ namespace FendaTro
             inputPrompt.lblPrompt.Text = prompt;
             DialogResult inputResult = inputPrompt.ShowDialog();
             value = inputPrompt.TxtInput.Text;
+            inputPrompt.Dispose();
             return inputResult;
         }
     }

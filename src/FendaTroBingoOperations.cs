@@ -16,6 +16,11 @@ namespace FendaTro
 
         public static bool isBingoModeEnabled = false;
 
+        /// <summary>
+        /// The label's one font, kept like the label itself rather than made anew on each entry.
+        /// </summary>
+        private static readonly System.Drawing.Font labelBingoBallFont = new System.Drawing.Font("Bahnschrift", 20);
+
         public static void EnterBingoMode()
         {
             // The "as" cast yields null when SmallLogo is not a PictureBox, and every method here
@@ -41,7 +46,7 @@ namespace FendaTro
                 labelBingoBall.Text = "BINGO";
                 labelBingoBall.ForeColor = System.Drawing.ColorTranslator.FromHtml("#539935");
                 labelBingoBall.BackColor = System.Drawing.Color.Transparent;
-                labelBingoBall.Font = new System.Drawing.Font("Bahnschrift", 20);
+                labelBingoBall.Font = labelBingoBallFont;
                 // The negative Y places the label partly above the picture box's top edge; any
                 // part outside the picture box's client area is clipped.
                 labelBingoBall.Location = new System.Drawing.Point(60, -65);

@@ -97,9 +97,8 @@ namespace FendaTro
                     System.Windows.Forms.ToolStripMenuItem AvatarShow = FrmClient.formClient.AvatarShow;
                     if (AvatarShow != null)
                     {
-                        // "hh" is the 12-hour clock with no AM/PM marker, so 1 PM and 1 AM show
-                        // the same time.
-                        string timestamp = $"[{System.DateTime.Now:hh:mm:ss}]";
+                        // "HH" is the 24-hour clock, so 1 AM and 1 PM show different times.
+                        string timestamp = $"[{System.DateTime.Now:HH:mm:ss}]";
 
                         // Removes every character above U+007F. A message made only of such
                         // characters becomes empty, and the return below then drops it completely,
@@ -143,17 +142,20 @@ namespace FendaTro
                                     chatBubble.Location = new System.Drawing.Point(originalChatBubbleX, originalChatBubbleY);
                                     chatBubble.ChatMessage = message;
 
+                                    // The avatar's handler is kept, with the avatar it is on, so
+                                    // that disposeTimerTick can take it off again.
+                                    System.EventHandler avatarMoved = (s, e) => locationChangedAction();
+                                    System.Windows.Forms.PictureBox bubbleAvatar = chatGhost.Avatar;
+
                                     // Removing a new lambda never matches the one added earlier,
-                                    // so these -= lines remove nothing. Each handler is attached
-                                    // once per bubble.
+                                    // so this -= line removes nothing. The timer is new for each
+                                    // bubble, so its handler is attached once.
                                     disposeTimer.Tick -= (s, e) => disposeTimerTick();
                                     disposeTimer.Tick += (s, e) => disposeTimerTick();
 
-                                    chatGhost.Avatar.LocationChanged -= (s, e) => locationChangedAction();
                                     // If the avatar moves, the bubble hides at once instead of
-                                    // floating at a stale position. This handler stays on the
-                                    // avatar after the bubble is disposed.
-                                    chatGhost.Avatar.LocationChanged += (s, e) => locationChangedAction();
+                                    // floating at a stale position.
+                                    bubbleAvatar.LocationChanged += avatarMoved;
 
                                     // Reverse the position of the chat bubble if it spawns close to the top and right boundaries.
                                     if (chatBubble.Right + chatBubble.Width >= FrmClient.formClient.WebBrowser.Right && chatBubble.Top - chatBubble.Width <= FrmClient.formClient.WebBrowser.Top)
@@ -207,6 +209,7 @@ namespace FendaTro
 
                                     void disposeTimerTick()
                                     {
+                                        bubbleAvatar.LocationChanged -= avatarMoved;
                                         locationChangedAction();
                                         chatBubble.Close();
                                         chatBubble.Dispose();

@@ -46,7 +46,7 @@ namespace FendaTro
                 { ":laughing:", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_28) + "'>" },
                 { ":poo:", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_29) + "'>" },
                 { ":yak:", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_29) + "'>" },
-                { "yak", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_29) + "'>" },
+                { @"(?<![\w+/=])yak(?![\w+/=])", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_29) + "'>" },
                 { ":cold:", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_30) + "'>" },
                 { ":bigsmile:", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_31) + "'>" },
                 { ":kissy:", "<img style='vertical-align:middle;' src='data:image/png;base64," + ImageToBase64(_32) + "'>" },
@@ -125,16 +125,16 @@ namespace FendaTro
         {
             // Keys are applied one at a time in dictionary enumeration order, and each pass runs
             // over the output of the previous one. Every replacement inserts an img tag whose
-            // base64 text could itself contain a later key. The bare "yak" key has no colons, so
-            // it also matches inside words such as "yakking" and inside ":yak:". Whichever of the
-            // two runs second then rewrites text that the other produced or should have matched.
+            // base64 text is made of letters, digits, '+', '/' and '='. The bare "yak" key has no
+            // colons, so its pattern matches it only where neither side touches such a character:
+            // not inside words such as "kayak", nor inside an earlier image's base64 text.
             foreach (var kvp in emojiMap)
             {
-                // Each key is passed to Regex.Replace as a pattern, not as a literal string. It
-                // happens that all current keys contain only letters, digits and colons, so none
-                // of them has a regex meaning. A key containing characters like '.', '(' or '+'
-                // would change what it matches unless it is escaped with Regex.Escape. IgnoreCase
-                // makes ":SMILE:" match the same way ":smile:" does.
+                // Each key is passed to Regex.Replace as a pattern, not as a literal string. Apart
+                // from the bare "yak" pattern, all current keys contain only letters, digits and
+                // colons, so none of them has a regex meaning. A key containing characters like
+                // '.', '(' or '+' would change what it matches unless it is escaped with
+                // Regex.Escape. IgnoreCase makes ":SMILE:" match the same way ":smile:" does.
                 message = System.Text.RegularExpressions.Regex.Replace(message, kvp.Key, kvp.Value, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             }
             // A message with no keywords comes back unchanged. Any HTML already in the message is

@@ -42,9 +42,12 @@ namespace FendaTro
 
                         fonts.AddMemoryFont(fontPtr, (int)stream.Length);
                     }
-                    finally
+                    // The collection reads the font from this memory for as long as it lives, so
+                    // the memory is freed only when adding the font fails.
+                    catch
                     {
                         Marshal.FreeCoTaskMem(fontPtr);
+                        throw;
                     }
                 }
             }

@@ -222,10 +222,10 @@ namespace FendaTro
         {
             clientRequestBuffer.Clear();
             clientRequestBuffer.Add("type", "vpchat_request_avatar_coordinates_update");
-            // ToString() uses the current culture, so 1.5 becomes "1,5" where a comma is the
-            // decimal separator. The coordinates are sent as strings, not as numbers.
-            AddParameter("avatar_x_coordinate", avatarXCoordinate.ToString());
-            AddParameter("avatar_y_coordinate", avatarYCoordinate.ToString());
+            // The invariant culture keeps the decimal point in every locale, so 1.5 is sent as
+            // "1.5". The coordinates are sent as strings, not as numbers.
+            AddParameter("avatar_x_coordinate", avatarXCoordinate.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            AddParameter("avatar_y_coordinate", avatarYCoordinate.ToString(System.Globalization.CultureInfo.InvariantCulture));
             return FormatClientRequest();
         }
 
@@ -343,7 +343,7 @@ namespace FendaTro
         public static string SendGameJoinRequest(string game)
         {
             clientRequestBuffer.Clear();
-            clientRequestBuffer.Add("type", "vpchat_request_host_server_kick");
+            clientRequestBuffer.Add("type", "vpchat_request_game_join");
             AddParameter("game", game);
             return FormatClientRequest();
         }

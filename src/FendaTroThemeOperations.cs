@@ -200,9 +200,9 @@ namespace FendaTro
 							if (dropDownItem.Font.FontFamily.Name != fontCollection.Families[0].Name)
 								dropDownItem.Font = new Font(fontCollection.Families[0], Resources.settings.theme.Default.smallFontSize);
 
-							// Items are typed dynamic, so separators and other items without
-							// DropDownItems fail at run time rather than at compile time. Menus
-							// are themed only three levels below the top item.
+							// Items are typed dynamic. Separators and other items without
+							// DropDownItems are themed but not walked into. Menus are themed only
+							// three levels below the top item.
 							foreach (dynamic nestedMenu in dropDownItem.DropDownItems)
 							{
 								nestedMenu.BackColor = ColorTranslator.FromHtml(Resources.settings.theme.Default.menuBackground);
@@ -211,7 +211,7 @@ namespace FendaTro
 									nestedMenu.Font = new Font(fontCollection.Families[0], Resources.settings.theme.Default.smallFontSize);
 
 								// Theme the items of the dropdown submenu
-								foreach (dynamic nestedMenu2 in nestedMenu.DropDownItems)
+								foreach (dynamic nestedMenu2 in nestedMenu is ToolStripDropDownItem ? nestedMenu.DropDownItems : new ToolStripItem[0])
 								{
 									nestedMenu2.BackColor = ColorTranslator.FromHtml(Resources.settings.theme.Default.menuBackground);
 									nestedMenu2.ForeColor = ColorTranslator.FromHtml(Resources.settings.theme.Default.menuForeground);
@@ -219,7 +219,7 @@ namespace FendaTro
 										nestedMenu2.Font = new Font(fontCollection.Families[0], Resources.settings.theme.Default.smallFontSize);
 
 									// Theme the items of the nested dropdown submenu
-									foreach (dynamic nestedMenu3 in nestedMenu2.DropDownItems)
+									foreach (dynamic nestedMenu3 in nestedMenu2 is ToolStripDropDownItem ? nestedMenu2.DropDownItems : new ToolStripItem[0])
 									{
 										nestedMenu3.BackColor = ColorTranslator.FromHtml(Resources.settings.theme.Default.menuBackground);
 										nestedMenu3.ForeColor = ColorTranslator.FromHtml(Resources.settings.theme.Default.menuForeground);
@@ -781,6 +781,12 @@ namespace FendaTro
 		// Each parameter is a theme setting name paired with its value
 		public static void ApplyThemeColor(params KeyValuePair<string, string>[] themeSettings)
 		{
+			// Every value but the theme and logo names is a colour: one that ColorTranslator
+			// cannot read throws here, before anything is saved.
+			foreach (var themeSetting in themeSettings)
+				if (themeSetting.Key != "activeTheme" && themeSetting.Key != "activeLogo")
+					ColorTranslator.FromHtml(themeSetting.Value);
+
 			foreach (var themeSetting in themeSettings)
 			{
 				// Apply all values for each theme variables

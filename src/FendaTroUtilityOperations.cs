@@ -73,6 +73,7 @@ namespace FendaTro
 
                 if (!string.IsNullOrWhiteSpace(URL))
                 {
+                    string requestedURL = URL;
                     try
                     {
                         URL = ValidateURI(URL);
@@ -85,7 +86,7 @@ namespace FendaTro
                         else
                         {
                             FendaTroNotificationOperations.ShowClientNotification("Request Failed", "The website you tried to visit is not supported.", "error");
-                            FendaTroNotificationOperations.ShowLogNotification("Failed to navigate to " + URL);
+                            FendaTroNotificationOperations.ShowLogNotification("Failed to navigate to " + requestedURL);
                         }
                     }
                     catch (Exception)
@@ -151,7 +152,7 @@ namespace FendaTro
             if (user != null)
             {
                 var clientUser = user;
-                if (!string.IsNullOrWhiteSpace(URL) && !string.IsNullOrWhiteSpace(clientUser.ChatroomURL) && clientUser.ChatroomURL.ToLower().TrimEnd(new char[] { '/' }) != URL.TrimEnd(new char[] { '/' }))
+                if (!string.IsNullOrWhiteSpace(URL) && !string.IsNullOrWhiteSpace(clientUser.ChatroomURL) && clientUser.ChatroomURL.ToLower().TrimEnd(new char[] { '/' }) != URL.ToLower().TrimEnd(new char[] { '/' }))
                 {
                     var base_name = ExtractBaseNameFromURL(URL.TrimEnd(new char[] { '/' }));
                     var b64_string = WebSafeBase64(Convert.ToBase64String(FendaTroCryptoOperations.GenerateIV()).Substring(0, 8));

@@ -185,12 +185,12 @@ namespace FendaTro {
             EventArgs e
         ) {
             try {
-                // Restart is requested before the cache is cleared; any exception from either call
-                // is swallowed.
-                Application.Restart();
+                // The cache is cleared before the restart, so the new instance starts without it;
+                // a failure of either call is shown to the user.
                 FendaTroEnvironmentManager.ClearCache();
-            }catch {
-                
+                Application.Restart();
+            }catch (Exception ex) {
+                FendaTroNotificationOperations.ShowClientNotification("Error Clearing Cache", ex.Message, "error");
             }
         }
 

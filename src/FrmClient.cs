@@ -518,8 +518,8 @@ namespace FendaTro
         }
 
         /// <summary>
-        /// Each click changes the zoom factor by 0.1, for example 1.0 becomes 1.1. Zooming out has
-        /// no lower bound here.
+        /// Each click changes the zoom factor by 0.1, for example 1.0 becomes 1.1. Zooming out stops
+        /// at 0.1, since the browser refuses a zoom factor of 0 or less.
         /// </summary>
         private void BrowserZoomIn_Click(object sender, EventArgs e)
         {
@@ -535,7 +535,7 @@ namespace FendaTro
             var wb = WebBrowser;
             if (wb != null)
             {
-                wb.ZoomFactor = wb.ZoomFactor - 0.1;
+                wb.ZoomFactor = Math.Max(wb.ZoomFactor - 0.1, 0.1);
             }
         }
 

@@ -75,10 +75,9 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                // The text box caps input at 30 characters, so the length check also blocks
-                // exactly 30; the check runs on the untrimmed text, and trimming happens only when
-                // sending.
-                if (!string.IsNullOrWhiteSpace(TxtSearch.Text) && TxtSearch.Text.Length > 0 && TxtSearch.Text.Length < 30)
+                // The text box caps input at 30 characters, which the length check allows; the
+                // check runs on the untrimmed text, and trimming happens only when sending.
+                if (!string.IsNullOrWhiteSpace(TxtSearch.Text) && TxtSearch.Text.Length > 0 && TxtSearch.Text.Length <= 30)
                 {
                     // Old rows are cleared here and again when the reply arrives in ShowResult, so
                     // a stale selection cannot be acted on while the request is outstanding.

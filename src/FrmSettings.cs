@@ -155,6 +155,7 @@ namespace FendaTro
             Resources.settings.client.Default.ClientUpdateCheck = ChkClientUpdate.Checked;
             Resources.settings.client.Default.ClientUpdateAutoDownload = ChkClientDownload.Checked;
 
+            Resources.settings.connection.Default.Save();
             Resources.settings.client.Default.Save();
         }
 
@@ -191,7 +192,9 @@ namespace FendaTro
 
         private void ApplyThemeColor(params KeyValuePair<string, string>[] colorSettings)
         {
-            // Theme settings are saved first so the refresh below reads the new values.
+            // Theme settings are stored and saved first so the refresh below reads the new values.
+            foreach (var colorSetting in colorSettings)
+                FendaTroThemeOperations.SaveThemeSettings(colorSetting.Key, colorSetting.Value);
             Resources.settings.theme.Default.Save();
 
             UpdateTextBoxThemeColors();

@@ -18,6 +18,7 @@ namespace FendaTro.Tests
     {
         private readonly ClientFixture fixture;
         private FrmClient Client => FrmClient.formClient;
+        private ToolStripMenuItem Tools => (ToolStripMenuItem)typeof(FrmClient).GetField("Tools", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Client);
 
         public JobTests(ClientFixture fixture)
         {
@@ -439,12 +440,16 @@ namespace FendaTro.Tests
                 Assert.Equal("forest", theme.Default.activeTheme);
                 Assert.Equal(ColorTranslator.FromHtml("#224466"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
 
+                // A separator in a menu is themed too, and the list's hover text keeps a colour of its own.
+                fixture.Ui(() => Tools.DropDownItems.Add(new ToolStripSeparator()));
                 fixture.Ui(() => { fixture.Find<TextBox>(themes, "txtBackgroundControlMenu").Text = "#112233"; fixture.Find<Button>(themes, "btnApply").PerformClick(); });
                 Assert.Equal("#112233", theme.Default.menuBackground);
                 Assert.Equal(ColorTranslator.FromHtml("#112233"), fixture.Ui(() => Client.ClientMenuBar.BackColor));
+                Assert.NotEqual(theme.Default.listviewHover, theme.Default.listviewHoverForeground);
             }
             finally
             {
+                fixture.Ui(() => Tools.DropDownItems.OfType<ToolStripSeparator>().ToList().ForEach(separator => Tools.DropDownItems.Remove(separator)));
                 fixture.Ui(() => fixture.Find<Button>(themes, "btnReset").PerformClick());
                 File.Delete(forest);
             }
@@ -461,6 +466,13 @@ namespace FendaTro.Tests
             Assert.Equal(fixture.ChatPort.ToString(), fixture.Find<TextBox>(connectionForm, "TxtServerPort").Text);
             fixture.Ui(() => { fixture.Find<ComboBox>(connectionForm, "CmbMaxConnectionRetries").Text = "3"; fixture.Find<Button>(connectionForm, "ButtonClose").PerformClick(); });
             Assert.Equal(3, connection.Default.serverMaxRetries);
+
+            // The settings window's Connection tab saves them too.
+            fixture.ClickMenu("OptionsUserPreferences");
+            FrmSettings settings = fixture.OpenForm<FrmSettings>();
+            fixture.Ui(() => { fixture.Find<ComboBox>(settings, "CmbMaxConnectionRetries").Text = "4"; fixture.Find<Button>(settings, "ButtonOK").PerformClick(); });
+            connection.Default.Reload();
+            Assert.Equal(4, connection.Default.serverMaxRetries);
             connection.Default.serverMaxRetries = 2;
         }
 
@@ -530,6 +542,7 @@ namespace FendaTro.Tests
             fixture.Ui(() => Client.Controls.Find("EMOTE1", true).OfType<Button>().First().PerformClick());
             Assert.Equal("hi :smile:", fixture.Ui(() => Client.TxtRoom.Text));
             Assert.Contains("<img", FendaTroEmojiOperations.ParseEmoji("hi :smile:"));
+            Assert.Equal("kayak", FendaTroEmojiOperations.ParseEmoji("kayak"));
             fixture.Ui(() => { Client.TxtRoom.Clear(); Client.ButtonRoomEmojis.PerformClick(); });
             Assert.False(fixture.Ui(() => Client.EmojiPanel.Visible));
         }
@@ -582,6 +595,12 @@ namespace FendaTro.Tests
             Assert.Equal(1.1, fixture.Ui(() => Client.WebBrowser.ZoomFactor), 3);
             fixture.ClickMenu("BrowserZoomOut");
             Assert.Equal(1.0, fixture.Ui(() => Client.WebBrowser.ZoomFactor), 3);
+            for (int click = 0; click < 11; click++)
+            {
+                fixture.ClickMenu("BrowserZoomOut");
+            }
+            Assert.True(fixture.Ui(() => Client.WebBrowser.ZoomFactor) > 0);
+            fixture.Ui(() => Client.WebBrowser.ZoomFactor = 1.0);
             fixture.ClickMenu("BrowserRefresh");
             fixture.ClickMenu("BrowserStop");
         }

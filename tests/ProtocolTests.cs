@@ -22,9 +22,21 @@ namespace FendaTro.Tests
         [Fact]
         public void RequestDataReadsBackWithTheSignInKey()
         {
-            byte[] key = (byte[])typeof(FendaTroCryptoOperations).GetField("clientPrivateKey", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            string framed = fixture.Ui(() => FendaTroSendOperations.SendChatroomMessageRequest("hello \"room\"", true));
+            JObject body = ReadRequest(fixture.Ui(() => FendaTroSendOperations.SendChatroomMessageRequest("hello \"room\"", true)));
+            JObject parameters = JObject.Parse((string)body["parameters"]);
+            Assert.Equal("vpchat_request_chatroom_message", (string)body["type"]);
+            Assert.Equal("hello \"room\"", (string)parameters["chatroom_message"]);
+            Assert.True((bool)parameters["is_global"]);
 
+            Assert.Equal("vpchat_request_game_join", (string)ReadRequest(fixture.Ui(() => FendaTroSendOperations.SendGameJoinRequest("trivia")))["type"]);
+        }
+
+        /// <summary>
+        /// The request's JSON, read back from its framing, AES and gzip with the sign-in key.
+        /// </summary>
+        private static JObject ReadRequest(string framed)
+        {
+            byte[] key = (byte[])typeof(FendaTroCryptoOperations).GetField("clientPrivateKey", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Assert.EndsWith("<EOVPCR>", framed);
             JObject request = (JObject)JObject.Parse(framed.Substring(0, framed.Length - "<EOVPCR>".Length))["request"];
             Assert.True((bool)request["is_encrypted"]);
@@ -35,11 +47,7 @@ namespace FendaTro.Tests
             }
             using (StreamReader reader = new StreamReader(new GZipStream(new MemoryStream(data), CompressionMode.Decompress), Encoding.UTF8))
             {
-                JObject body = JObject.Parse(reader.ReadToEnd());
-                JObject parameters = JObject.Parse((string)body["parameters"]);
-                Assert.Equal("vpchat_request_chatroom_message", (string)body["type"]);
-                Assert.Equal("hello \"room\"", (string)parameters["chatroom_message"]);
-                Assert.True((bool)parameters["is_global"]);
+                return JObject.Parse(reader.ReadToEnd());
             }
         }
 

@@ -130,6 +130,8 @@ namespace FendaTro.Tests
             fixture.AnswerFileDialog(themeFile);
             ClientFixture.Poll(() => File.Exists(themeFile), "the theme file");
             Assert.Contains("#123456", File.ReadAllText(themeFile));
+            var saved = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.KeyValuePair<string, string>[]>(File.ReadAllText(themeFile)).ToDictionary(setting => setting.Key, setting => setting.Value);
+            Assert.NotEqual(saved["listviewHover"], saved["listviewHoverForeground"]);
 
             fixture.Ui(() => fixture.Find<Button>(themes, "btnReset").PerformClick());
             Assert.Equal("#494C48", theme.Default.menuBackground);
@@ -138,6 +140,13 @@ namespace FendaTro.Tests
             fixture.WaitFor(() => theme.Default.menuBackground == "#123456" && theme.Default.activeTheme == "ocean", "the loaded theme");
 
             fixture.Ui(() => fixture.Find<Button>(themes, "btnReset").PerformClick());
+
+            // A theme file with a value that is not a colour is refused and changes no setting.
+            File.WriteAllText(themeFile, "[{\"Key\":\"menuBackground\",\"Value\":\"sea green\"}]");
+            fixture.Post(() => fixture.Find<Button>(themes, "btnLoad").PerformClick());
+            fixture.AnswerFileDialog(themeFile);
+            Assert.Equal("Error Loading Theme File", fixture.OpenForm<FrmMessages>().Text);
+            Assert.Equal("#494C48", theme.Default.menuBackground);
             File.Delete(themeFile);
         }
     }
