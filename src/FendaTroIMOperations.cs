@@ -223,8 +223,8 @@ namespace FendaTro
                     Anchor = txtRoom.Anchor,
                 };
 
-                newIMChatInput.KeyDown -= IMChatWindow_KeyDown;
-                newIMChatInput.KeyDown += IMChatWindow_KeyDown;
+                newIMChatInput.KeyDown -= IMChatInput_KeyDown;
+                newIMChatInput.KeyDown += IMChatInput_KeyDown;
                 return newIMChatInput;
             }
 
@@ -466,9 +466,9 @@ namespace FendaTro
         }
 
         /// <summary>
-        /// Event fired when the user is typing in an IM chat window and hits Enter
+        /// Event fired when the user is typing in an IM chat input box and hits Enter
         /// </summary>
-        public static void IMChatWindow_KeyDown(object sender, KeyEventArgs e)
+        public static void IMChatInput_KeyDown(object sender, KeyEventArgs e)
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {

@@ -14,7 +14,7 @@ namespace FendaTro
             if (control != null)
             {
                 var styles = NativeWinAPI.GetWindowLong(control.Handle, NativeWinAPI.GWL_EXSTYLE);
-                styles = styles | NativeWinAPI.WS_EX_COMPOSITE;
+                styles = styles | NativeWinAPI.WS_EX_COMPOSITED;
                 _ = NativeWinAPI.SetWindowLong(control.Handle, NativeWinAPI.GWL_EXSTYLE, styles);
             }
         }
@@ -62,7 +62,7 @@ namespace FendaTro
         internal static class NativeWinAPI
         {
             internal static readonly int GWL_EXSTYLE = -20;
-            internal static readonly int WS_EX_COMPOSITE = 33554432;
+            internal static readonly int WS_EX_COMPOSITED = 0x02000000;
 
             [DllImport("user32", EntryPoint = "GetWindowLong")]
             internal static extern int GetWindowLong(IntPtr hWnd, int nIndex);

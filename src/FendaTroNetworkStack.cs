@@ -13,7 +13,7 @@ namespace FendaTro
     /// </summary>
     internal class FendaTroNetworkStack
     {
-        private static readonly string EOF_DELIMETER = "<EOVPCR>";
+        private static readonly string EOF_DELIMITER = "<EOVPCR>";
         private static readonly SemaphoreSlim sendLock = new SemaphoreSlim(1, 1);
         private static TcpClient clientSocket;
         private static NetworkStream clientStream;
@@ -79,10 +79,10 @@ namespace FendaTro
                     received.Append(characters, 0, decoder.GetChars(buffer, 0, count, characters, 0));
                     string text = received.ToString();
                     int end;
-                    while ((end = text.IndexOf(EOF_DELIMETER, StringComparison.Ordinal)) >= 0)
+                    while ((end = text.IndexOf(EOF_DELIMITER, StringComparison.Ordinal)) >= 0)
                     {
                         commandProgress.Report(text.Substring(0, end));
-                        text = text.Substring(end + EOF_DELIMETER.Length);
+                        text = text.Substring(end + EOF_DELIMITER.Length);
                     }
                     received.Clear().Append(text);
                 }

@@ -23,7 +23,7 @@ namespace FendaTro
         /// Appended after the JSON of every request, so the receiver can tell where one request
         /// ends in the stream.
         /// </summary>
-        private static readonly string EOF_DELIMETER = "<EOVPCR>";
+        private static readonly string EOF_DELIMITER = "<EOVPCR>";
 
         /// <summary>
         /// Creates the parameters dictionary on first use, so requests with no parameters carry no
@@ -74,7 +74,7 @@ namespace FendaTro
                         client_token = Convert.ToBase64String(FendaTroUtilityOperations.CompressData(FendaTroSessionManager.ClientToken)),
                         data = Convert.ToBase64String(FendaTroUtilityOperations.CompressData(clientRequestBufferString))
                     }
-                }) + EOF_DELIMETER;
+                }) + EOF_DELIMITER;
             }
 
             // A new IV is made for each request and sent in the iv field, so the receiver can
@@ -90,7 +90,7 @@ namespace FendaTro
                     iv = Convert.ToBase64String(initializationVector),
                     data = Convert.ToBase64String(FendaTroCryptoOperations.CompressAndEncryptData(clientRequestBufferString, initializationVector))
                 }
-            }) + EOF_DELIMETER;
+            }) + EOF_DELIMITER;
         }
 
         // === Authentication

@@ -421,7 +421,7 @@ namespace FendaTro
 
 
 		// Sets the string,color combination for any text box
-		public static void SetTextBoxForegroundFromDialog(TextBox textBox)
+		public static void SetTextBoxColorFromDialog(TextBox textBox)
 		{
 			// Open color selection dialog
 			using (var colorDialog = new ColorDialog())

@@ -672,7 +672,7 @@ namespace FendaTro
             this.LocalAvatatRightClickFlipVertical.Name = "LocalAvatatRightClickFlipVertical";
             this.LocalAvatatRightClickFlipVertical.Size = new System.Drawing.Size(169, 22);
             this.LocalAvatatRightClickFlipVertical.Text = "Flip Vertically";
-            this.LocalAvatatRightClickFlipVertical.Click += new System.EventHandler(this.LocalAvatatRightClickFlipVertical_Click);
+            this.LocalAvatatRightClickFlipVertical.Click += new System.EventHandler(this.LocalAvatarRightClickFlipVertical_Click);
             // 
             // RightPanel
             // 

@@ -51,7 +51,7 @@ namespace FendaTro {
             }
         }
 
-        private void LocalAvatatRightClickFlipVertical_Click(object sender, EventArgs e) {
+        private void LocalAvatarRightClickFlipVertical_Click(object sender, EventArgs e) {
              if (FendaTroSessionManager.IsClientSessionActive()) {
                 FendaTroAvatarOperations.FlipAvatar("vertical");
             }

@@ -223,7 +223,7 @@ namespace FendaTro
             this.TxtSearch.Size = new System.Drawing.Size(793, 29);
             this.TxtSearch.TabIndex = 4;
             this.TxtSearch.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.TxtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TextSearchTerm_KeyDown);
+            this.TxtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtSearch_KeyDown);
             // 
             // LblSearchTerm
             // 

@@ -53,7 +53,7 @@ namespace FendaTro
         /// </summary>
         /// <param name="sender">Object that raised the event.</param>
         /// <param name="e">Event-specific parameters.</param>
-        private void TextSearchTerm_KeyDown(object sender, KeyEventArgs e)
+        private void TxtSearch_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {

@@ -296,7 +296,7 @@ namespace FendaTro
             this.ChkIndicators.TabIndex = 7;
             this.ChkIndicators.Text = "Show typing indicators";
             this.ChkIndicators.UseVisualStyleBackColor = true;
-            this.ChkIndicators.CheckedChanged += new System.EventHandler(this.ChkIndicators_CheckedChanged_1);
+            this.ChkIndicators.CheckedChanged += new System.EventHandler(this.ChkIndicators_CheckedChanged);
             // 
             // ChkShowObNotifications
             // 

@@ -96,7 +96,7 @@ namespace FendaTro
             TxtServerPort.Text = Resources.settings.connection.Default.serverPort.ToString();
             CmbMaxConnectionRetries.Text = Resources.settings.connection.Default.serverMaxRetries.ToString();
 
-            // Loading false here raises ChkIndicators_CheckedChanged_1, which hides any visible
+            // Loading false here raises ChkIndicators_CheckedChanged, which hides any visible
             // typing bubbles in the room straight away.
             ChkIndicators.Checked = Resources.settings.client.Default.ShowTypingIndicatorNotifications;
             ChkTextChatBubble.Checked = Resources.settings.client.Default.ShowChatBubbleNotifications;
@@ -213,7 +213,7 @@ namespace FendaTro
             Close();
         }
 
-        private void ChkIndicators_CheckedChanged_1(object sender, EventArgs e)
+        private void ChkIndicators_CheckedChanged(object sender, EventArgs e)
         {
             // Only unchecking acts here; turning indicators back on does not reshow bubbles.
             if (FendaTroSessionManager.IsClientSessionActive() && !ChkIndicators.Checked)

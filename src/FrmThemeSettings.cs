@@ -48,61 +48,61 @@ namespace FendaTro
         private void btnBGMain_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundWindowMain);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundWindowMain);
         }
 
         private void btnBGAux_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundAux);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundAux);
         }
 
         private void btnBGMessage_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundWindowMessage);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundWindowMessage);
         }
 
         private void btnBGList_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundControlList);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundControlList);
         }
 
         private void btnBGInput_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundControlInput);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundControlInput);
         }
 
         private void btnBGButton_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundControlButton);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundControlButton);
         }
 
         private void btnBGTooltip_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundControlTooltip);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundControlTooltip);
         }
 
         private void btnBGLabel_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundControlLabel);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundControlLabel);
         }
 
         private void btnBGMenu_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundControlMenu);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundControlMenu);
         }
 
         private void btnBGChatroomBanner_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundMiscChatroomBanner);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundMiscChatroomBanner);
         }
         #endregion
 
@@ -115,123 +115,123 @@ namespace FendaTro
         private void btnFGUser_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMessageUser);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMessageUser);
         }
 
 
         private void btnFGPing_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMessagePing);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMessagePing);
         }
 
         private void btnFGLink_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMessageLink);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMessageLink);
         }
 
         private void btnFGLinkHover_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMessageLinkHover);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMessageLinkHover);
         }
 
         private void btnFGNotification_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMessageNotification);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMessageNotification);
         }
 
         private void btnFGStaff_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMessageStaff);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMessageStaff);
         }
 
         private void btnFGLocal_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundUsernameLocal);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundUsernameLocal);
         }
 
         private void btnFGRemote_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundUsernameRemote);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundUsernameRemote);
         }
 
         private void btnFGIgnored_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundUsernameIgnored);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundUsernameIgnored);
         }
 
         private void btnFGPremium_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundUsernamePremium);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundUsernamePremium);
         }
 
         private void btnFGHook_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundUsernameHook);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundUsernameHook);
         }
 
         private void btnFGGame_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundUsernameGame);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundUsernameGame);
         }
 
         private void btnFGList_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundControlList);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundControlList);
         }
 
         private void btnFGInput_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundControlInput);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundControlInput);
         }
 
         private void btnFGButton_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundControlButton);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundControlButton);
         }
 
         private void btnFGTooltip_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundControlTooltip);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundControlTooltip);
         }
 
         private void btnFGLabel_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundControlLabel);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundControlLabel);
         }
 
         private void btnFGMenu_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundControlMenu);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundControlMenu);
         }
 
         private void btnFGChatroomBanner_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMiscChatroomBanner);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMiscChatroomBanner);
         }
 
 
         private void btnFGChatroomBannerName_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMiscChatroomBannerName);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMiscChatroomBannerName);
         }
 
         /// <summary>
@@ -241,32 +241,32 @@ namespace FendaTro
         private void btnBGMenuCheckbox_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundMiscMenuCheckbox);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundMiscMenuCheckbox);
         }
 
         private void btnBGMenuCheckboxHover_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundMiscMenuCheckboxHover);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundMiscMenuCheckboxHover);
 
         }
 
         private void btnBGMenuHover_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundMiscMenuHover);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundMiscMenuHover);
         }
 
         private void btnBGListHover_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtBackgroundMiscListHover);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtBackgroundMiscListHover);
         }
 
         private void btnFGChatroomBubble_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtForegroundMiscChatroomBubble);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtForegroundMiscChatroomBubble);
         }
 
         #endregion
@@ -279,13 +279,13 @@ namespace FendaTro
         private void btnOtherChatroomBanner_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtOtherBorderChatroomBanner);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtOtherBorderChatroomBanner);
         }
 
         private void btnOtherMenu_Click(object sender, EventArgs e)
         {
             // Set foreground text.
-            FendaTroThemeOperations.SetTextBoxForegroundFromDialog(txtOtherBorderMenu);
+            FendaTroThemeOperations.SetTextBoxColorFromDialog(txtOtherBorderMenu);
         }
 
 
