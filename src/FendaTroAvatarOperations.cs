@@ -524,9 +524,9 @@ namespace FendaTro
 
                 if (imageDialog.ShowDialog() == DialogResult.OK && imageDialog.CheckPathExists && !string.IsNullOrWhiteSpace(username))
                 {
-                    FendaTroRoomUser userUpdated = FendaTroRoomUser.GetRoomUser(username);
+                    FendaTroRoomUser remoteUser = FendaTroRoomUser.GetRoomUser(username);
 
-                    if (userUpdated == null || userUpdated.Avatar == null)
+                    if (remoteUser == null || remoteUser.Avatar == null)
                     {
                         FendaTroNotificationOperations.ShowLogNotification("[SaveRemoteAvatarImage]: Invalid room user!");
 
@@ -535,7 +535,7 @@ namespace FendaTro
 
                     // Saves the image currently displayed, so for an ignored user the ignore icon
                     // is written.
-                    userUpdated.Avatar.Image.Save(imageDialog.FileName);
+                    remoteUser.Avatar.Image.Save(imageDialog.FileName);
                 }
             }
         }
@@ -582,7 +582,7 @@ namespace FendaTro
             {
                 // Temporary file with a GUID name and the extension of the current avatar's source
                 // location, so the saved format matches that type.
-                string tempPath = Path.Combine(Path.GetTempPath(), $"{Path.ChangeExtension(Guid.NewGuid().ToString(), Path.GetExtension(localUser.Avatar.ImageLocation).Split('.')[1])}"); // Generate a pseudo-random file name to mitigate persistence.
+                string tempPath = Path.Combine(Path.GetTempPath(), Path.ChangeExtension(Guid.NewGuid().ToString(), Path.GetExtension(localUser.Avatar.ImageLocation).Split('.')[1])); // Generate a pseudo-random file name to mitigate persistence.
                 RotateFlipType imageFlipType;
 
                 // Any direction other than "horizontal", including unknown values, produces the
@@ -642,7 +642,7 @@ namespace FendaTro
                 {
                     // The username comes from the Name of the menu that owns the clicked item, set
                     // when the avatar was created.
-                    string usernameString = e.ClickedItem.Owner.Name.ToString();
+                    string usernameString = e.ClickedItem.Owner.Name;
                     // The item's display text, lowercased, selects the action. Renamed items such
                     // as "Unignore" and "Unhook" route to their own cases.
                     string menuItemString = e.ClickedItem.ToString().ToLower();

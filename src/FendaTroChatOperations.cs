@@ -19,32 +19,31 @@ namespace FendaTro
 
             if (chatWindow != null)
             {
-                System.Windows.Forms.WebBrowser chatWindowWebBrowser = chatWindow;
-                if (chatWindowWebBrowser.DocumentText != null)
+                if (chatWindow.DocumentText != null)
                 {
                     // The stylesheet will only be re-written if (a) the chat window contents are being cleared, or (b) if the chat window was blank to begin with.
-                    if (!string.IsNullOrWhiteSpace(chatWindowWebBrowser.DocumentText) && !clearChatWindow)
+                    if (!string.IsNullOrWhiteSpace(chatWindow.DocumentText) && !clearChatWindow)
                     {
                         // If there's already an existing document, save the document's innerHTML.
-                        string existingHTML = chatWindowWebBrowser.Document.Body.InnerHtml;
+                        string existingHTML = chatWindow.Document.Body.InnerHtml;
 
                         // Blank out and regenerate the chat window document.
-                        chatWindowWebBrowser.DocumentText = "0";
+                        chatWindow.DocumentText = "0";
                         // The document is reset in two steps: first a placeholder document, then
                         // OpenNew(true), before the new text is assigned. This discards the old
                         // head so the stylesheets do not pile up.
-                        chatWindowWebBrowser.Document?.OpenNew(true);
+                        chatWindow.Document?.OpenNew(true);
 
                         // Then set the chat window's inner HTML again.
-                        chatWindowWebBrowser.DocumentText = chatWindowStylesheet + existingHTML;
+                        chatWindow.DocumentText = chatWindowStylesheet + existingHTML;
                     }
                     else
                     {
                         // If the document is empty, immediately style it.
-                        chatWindowWebBrowser.DocumentText = "0";
+                        chatWindow.DocumentText = "0";
                         // Same reset as in the other branch, but no body content is kept.
-                        chatWindowWebBrowser.Document?.OpenNew(true);
-                        chatWindowWebBrowser.DocumentText = chatWindowStylesheet;
+                        chatWindow.Document?.OpenNew(true);
+                        chatWindow.DocumentText = chatWindowStylesheet;
                     }
 
                     // Assigning DocumentText loads asynchronously. Pumping messages here lets
@@ -56,7 +55,7 @@ namespace FendaTro
 
         public static void ScrollChatWindows()
         {
-            System.Windows.Forms.TabControl TabBox = (FrmClient.formClient.TabBox as System.Windows.Forms.TabControl);
+            System.Windows.Forms.TabControl TabBox = FrmClient.formClient.TabBox;
             if (TabBox != null)
             {
                 FendaTroUtilityOperations.ScrollWebBrowsers(TabBox);
@@ -71,11 +70,10 @@ namespace FendaTro
         {
             if (chatWindow != null)
             {
-                System.Windows.Forms.WebBrowser chatWindowWebBrowser = chatWindow;
-                if (chatWindowWebBrowser.DocumentText != null)
+                if (chatWindow.DocumentText != null)
                 {
                     string chatroomBanner = "<div class='roomHeader' style='background-color: " + System.Net.WebUtility.HtmlEncode(FendaTro.Resources.settings.theme.Default.chatroomBannerBackground) + "; color: " + System.Net.WebUtility.HtmlEncode(FendaTro.Resources.settings.theme.Default.chatroomBannerForeground) + ";'> " + System.Net.WebUtility.HtmlEncode(bannerMessage) + " <b style='color: " + System.Net.WebUtility.HtmlEncode(FendaTro.Resources.settings.theme.Default.chatroomBannerRoomName) + "'>" + System.Net.WebUtility.HtmlEncode(bannerRoomName) + "</b></div>";
-                    chatWindowWebBrowser.DocumentText += chatroomBanner;
+                    chatWindow.DocumentText += chatroomBanner;
                 }
             }
         }
@@ -88,10 +86,9 @@ namespace FendaTro
         {
             if (chatWindow != null)
             {
-                System.Windows.Forms.WebBrowser chatWindowWebBrowser = chatWindow;
                 // Body must already exist, which SetupChatWindow ensures. Otherwise the message is
                 // dropped without error.
-                if (chatWindowWebBrowser.Document != null && chatWindowWebBrowser.DocumentText != null && chatWindowWebBrowser.Document.Body != null)
+                if (chatWindow.Document != null && chatWindow.DocumentText != null && chatWindow.Document.Body != null)
                 {
                     // We need to get the timestamp and determine whether avatar display is on in this block.
                     System.Windows.Forms.ToolStripMenuItem AvatarShow = FrmClient.formClient.AvatarShow;
@@ -113,16 +110,16 @@ namespace FendaTro
                         // Messages from the author "server", compared case-insensitively and
                         // trimmed, never get a bubble. Bubbles appear only in the room box and
                         // only when both settings are on.
-                        if (chatWindowWebBrowser.Name == "ChatBox" && FendaTro.Resources.settings.client.Default.ShowChatBubbleNotifications && AvatarShow.Checked && author.ToLower().Trim() != "server")
+                        if (chatWindow.Name == "ChatBox" && FendaTro.Resources.settings.client.Default.ShowChatBubbleNotifications && AvatarShow.Checked && author.ToLower().Trim() != "server")
                         {
                             // Check if the username actually exists (i.e.,
                             // when users get excluded from chat, no message is shown in the client).
-                            FendaTroRoomUser chatGhost = FendaTroRoomUser.GetRoomUser(author);
+                            FendaTroRoomUser chatAuthor = FendaTroRoomUser.GetRoomUser(author);
                             // If no room user is found (for example, an excluded user), no bubble
                             // is shown, but the message is still written below.
-                            if (chatGhost != null)
+                            if (chatAuthor != null)
                             {
-                                if (chatGhost.Avatar != null)
+                                if (chatAuthor.Avatar != null)
                                 {
                                     // By default, the coordinates are offset for the tail to be spawned at bottom right.
                                     // Store the coordinates as variables so we can perform necessary adjustments.
@@ -132,12 +129,12 @@ namespace FendaTro
                                     // Converts the avatar's screen position into the bubble's
                                     // coordinates. The bubble then starts directly above the
                                     // avatar, with its tail at the bottom.
-                                    System.Drawing.Point chatGhostAvatarScreenPos = chatBubble.PointToClient(chatGhost.Avatar.PointToScreen(System.Drawing.Point.Empty));
+                                    System.Drawing.Point authorAvatarScreenPos = chatBubble.PointToClient(chatAuthor.Avatar.PointToScreen(System.Drawing.Point.Empty));
                                     int originalChatBubbleX, originalChatBubbleY, originalChatBubbleBottom, originalChatBubbleRight;
-                                    originalChatBubbleX = chatGhostAvatarScreenPos.X;
-                                    originalChatBubbleY = chatGhostAvatarScreenPos.Y - chatBubble.Height;
-                                    originalChatBubbleBottom = originalChatBubbleY + chatGhost.Avatar.Height;
-                                    originalChatBubbleRight = originalChatBubbleX + chatGhost.Avatar.Width;
+                                    originalChatBubbleX = authorAvatarScreenPos.X;
+                                    originalChatBubbleY = authorAvatarScreenPos.Y - chatBubble.Height;
+                                    originalChatBubbleBottom = originalChatBubbleY + chatAuthor.Avatar.Height;
+                                    originalChatBubbleRight = originalChatBubbleX + chatAuthor.Avatar.Width;
 
                                     chatBubble.Location = new System.Drawing.Point(originalChatBubbleX, originalChatBubbleY);
                                     chatBubble.ChatMessage = message;
@@ -145,12 +142,8 @@ namespace FendaTro
                                     // The avatar's handler is kept, with the avatar it is on, so
                                     // that disposeTimerTick can take it off again.
                                     System.EventHandler avatarMoved = (s, e) => locationChangedAction();
-                                    System.Windows.Forms.PictureBox bubbleAvatar = chatGhost.Avatar;
+                                    System.Windows.Forms.PictureBox bubbleAvatar = chatAuthor.Avatar;
 
-                                    // Removing a new lambda never matches the one added earlier,
-                                    // so this -= line removes nothing. The timer is new for each
-                                    // bubble, so its handler is attached once.
-                                    disposeTimer.Tick -= (s, e) => disposeTimerTick();
                                     disposeTimer.Tick += (s, e) => disposeTimerTick();
 
                                     // If the avatar moves, the bubble hides at once instead of
@@ -221,24 +214,24 @@ namespace FendaTro
                             }
                         }
 
-                        if (chatWindowWebBrowser.Name == "GlobalBox")
+                        if (chatWindow.Name == "GlobalBox")
                         {
-                            FendaTroRoomUser chatGhost = FendaTroRoomUser.GetRoomUser(author);
-                            if (chatGhost != null)
+                            FendaTroRoomUser chatAuthor = FendaTroRoomUser.GetRoomUser(author);
+                            if (chatAuthor != null)
                             {
                                 // Only the roles "dev", "cm" and "host" (any case) override
                                 // authorColor. Any other role keeps the colour passed in.
-                                if (!string.IsNullOrWhiteSpace(chatGhost.CosmeticRole))
+                                if (!string.IsNullOrWhiteSpace(chatAuthor.CosmeticRole))
                                 {
-                                    if (chatGhost.CosmeticRole.ToLower() == "dev")
+                                    if (chatAuthor.CosmeticRole.ToLower() == "dev")
                                     {
                                         authorColor = FendaTro.Resources.settings.theme.Default.adminUsername;
                                     }
-                                    else if (chatGhost.CosmeticRole.ToLower() == "cm")
+                                    else if (chatAuthor.CosmeticRole.ToLower() == "cm")
                                     {
                                         authorColor = FendaTro.Resources.settings.theme.Default.cmUsername;
                                     }
-                                    else if (chatGhost.CosmeticRole.ToLower() == "host")
+                                    else if (chatAuthor.CosmeticRole.ToLower() == "host")
                                     {
                                         authorColor = FendaTro.Resources.settings.theme.Default.hostUsername;
                                     }
@@ -256,11 +249,11 @@ namespace FendaTro
                         string messageHTML = "<div id='main' class='clear'> <div class='username' style='color:" + System.Net.WebUtility.HtmlEncode(authorColor) + "'> " + iconImageHTML + " " + System.Net.WebUtility.HtmlEncode(author) + "<span class='tooltiptext'>" + System.Net.WebUtility.HtmlEncode(timestamp) + "</span></div> <div class='message'>" + message + "</div></div>";
                         // Appending to InnerHtml re-parses the whole body on every message, so the
                         // cost grows with the chat length.
-                        chatWindowWebBrowser.Document.Body.InnerHtml += messageHTML;
+                        chatWindow.Document.Body.InnerHtml += messageHTML;
 
                         if (FendaTro.Resources.settings.client.Default.ChatroomAutoScrollMessages)
                         {
-                            chatWindowWebBrowser.Document.Body.ScrollIntoView(false);
+                            chatWindow.Document.Body.ScrollIntoView(false);
                         }
                     }
                 }
@@ -276,24 +269,21 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                System.Windows.Forms.TextBox txtBox = (FrmClient.formClient.TxtRoom);
-                System.Windows.Forms.Control chatBox = FrmClient.formClient.ChatBox;
+                System.Windows.Forms.TextBox txtBox = FrmClient.formClient.TxtRoom;
+                System.Windows.Forms.WebBrowser chatBox = FrmClient.formClient.ChatBox;
 
-                System.Windows.Forms.TextBox txtBoxTextBox = (txtBox as System.Windows.Forms.TextBox);
-                if (txtBoxTextBox != null)
+                if (txtBox != null)
                 {
-                    System.Windows.Forms.WebBrowser chatBoxWebBrowser = (chatBox as System.Windows.Forms.WebBrowser);
-                    if (chatBoxWebBrowser != null)
+                    if (chatBox != null)
                     {
-                        if (!string.IsNullOrWhiteSpace(txtBoxTextBox.Text.Trim()) && (e.KeyCode == System.Windows.Forms.Keys.Return))
+                        if (!string.IsNullOrWhiteSpace(txtBox.Text.Trim()) && (e.KeyCode == System.Windows.Forms.Keys.Return))
                         {
                             FendaTroRoomUser roomSelf = FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername);
                             if (roomSelf != null)
                             {
-                                FendaTroRoomUser roomSelfChatGhost = roomSelf;
-                                if (!roomSelfChatGhost.IsObservingChatroom)
+                                if (!roomSelf.IsObservingChatroom)
                                 {
-                                    FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBoxTextBox.Text.Trim(), false));
+                                    FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBox.Text.Trim(), false));
                                     // Sends a typing=false update right after the message and
                                     // clears the local flag, so other users' typing indicator ends
                                     // with the message.
@@ -301,8 +291,8 @@ namespace FendaTro
                                     FrmClient.formClient.isClientTyping = false;
                                     // The sender's own message is written locally in the
                                     // local-user colour, not echoed back by this code.
-                                    WriteChatroomMessage(chatBoxWebBrowser, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.room), FendaTroSessionManager.ClientUsername, txtBoxTextBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
-                                    txtBoxTextBox.Clear();
+                                    WriteChatroomMessage(chatBox, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.room), FendaTroSessionManager.ClientUsername, txtBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
+                                    txtBox.Clear();
                                 }
                             }
 
@@ -322,23 +312,21 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                System.Windows.Forms.TextBox txtBox = (FrmClient.formClient.TxtGlobal);
-                System.Windows.Forms.Control chatBox = FrmClient.formClient.GlobalBox;
+                System.Windows.Forms.TextBox txtBox = FrmClient.formClient.TxtGlobal;
+                System.Windows.Forms.WebBrowser chatBox = FrmClient.formClient.GlobalBox;
 
-                System.Windows.Forms.TextBox txtBoxTextBox = (txtBox as System.Windows.Forms.TextBox);
-                if (txtBoxTextBox != null)
+                if (txtBox != null)
                 {
-                    System.Windows.Forms.WebBrowser chatBoxWebBrowser = (chatBox as System.Windows.Forms.WebBrowser);
-                    if (chatBoxWebBrowser != null)
+                    if (chatBox != null)
                     {
-                        if (!string.IsNullOrWhiteSpace(txtBoxTextBox.Text.Trim()) && (e.KeyCode == System.Windows.Forms.Keys.Return))
+                        if (!string.IsNullOrWhiteSpace(txtBox.Text.Trim()) && (e.KeyCode == System.Windows.Forms.Keys.Return))
                         {
                             FendaTroRoomUser roomSelf = FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername);
                             if (roomSelf != null)
                             {
-                                FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBoxTextBox.Text.Trim(), true));
-                                WriteChatroomMessage(chatBoxWebBrowser, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.global), FendaTroSessionManager.ClientUsername, txtBoxTextBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
-                                txtBoxTextBox.Clear();
+                                FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBox.Text.Trim(), true));
+                                WriteChatroomMessage(chatBox, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.global), FendaTroSessionManager.ClientUsername, txtBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
+                                txtBox.Clear();
                             }
 
                             e.Handled = true;
@@ -356,28 +344,25 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                System.Windows.Forms.TextBox txtBox = (FrmClient.formClient.TxtRoom);
-                System.Windows.Forms.Control chatBox = FrmClient.formClient.ChatBox;
+                System.Windows.Forms.TextBox txtBox = FrmClient.formClient.TxtRoom;
+                System.Windows.Forms.WebBrowser chatBox = FrmClient.formClient.ChatBox;
 
-                System.Windows.Forms.TextBox txtBoxTextBox = (txtBox as System.Windows.Forms.TextBox);
-                if (txtBoxTextBox != null)
+                if (txtBox != null)
                 {
-                    System.Windows.Forms.WebBrowser chatBoxWebBrowser = (chatBox as System.Windows.Forms.WebBrowser);
-                    if (chatBoxWebBrowser != null)
+                    if (chatBox != null)
                     {
-                        if (!string.IsNullOrWhiteSpace(txtBoxTextBox.Text.Trim()))
+                        if (!string.IsNullOrWhiteSpace(txtBox.Text.Trim()))
                         {
                             FendaTroRoomUser roomSelf = FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername);
                             if (roomSelf != null)
                             {
-                                FendaTroRoomUser roomSelfChatGhost = roomSelf;
-                                if (!roomSelfChatGhost.IsObservingChatroom)
+                                if (!roomSelf.IsObservingChatroom)
                                 {
-                                    FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBoxTextBox.Text.Trim(), false));
+                                    FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBox.Text.Trim(), false));
                                     FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomTypingUpdateRequest(false));
                                     FrmClient.formClient.isClientTyping = false;
-                                    WriteChatroomMessage(chatBoxWebBrowser, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.room), FendaTroSessionManager.ClientUsername, txtBoxTextBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
-                                    txtBoxTextBox.Clear();
+                                    WriteChatroomMessage(chatBox, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.room), FendaTroSessionManager.ClientUsername, txtBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
+                                    txtBox.Clear();
                                 }
                             }
                         }
@@ -390,23 +375,21 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                System.Windows.Forms.TextBox txtBox = (FrmClient.formClient.TxtGlobal);
-                System.Windows.Forms.Control chatBox = FrmClient.formClient.GlobalBox;
+                System.Windows.Forms.TextBox txtBox = FrmClient.formClient.TxtGlobal;
+                System.Windows.Forms.WebBrowser chatBox = FrmClient.formClient.GlobalBox;
 
-                System.Windows.Forms.TextBox txtBoxTextBox = (txtBox as System.Windows.Forms.TextBox);
-                if (txtBoxTextBox != null)
+                if (txtBox != null)
                 {
-                    System.Windows.Forms.WebBrowser chatBoxWebBrowser = (chatBox as System.Windows.Forms.WebBrowser);
-                    if (chatBoxWebBrowser != null)
+                    if (chatBox != null)
                     {
-                        if (!string.IsNullOrWhiteSpace(txtBoxTextBox.Text.Trim()))
+                        if (!string.IsNullOrWhiteSpace(txtBox.Text.Trim()))
                         {
                             FendaTroRoomUser roomSelf = FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername);
                             if (roomSelf != null)
                             {
-                                FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBoxTextBox.Text.Trim(), true));
-                                WriteChatroomMessage(chatBoxWebBrowser, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.global), FendaTroSessionManager.ClientUsername, txtBoxTextBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
-                                txtBoxTextBox.Clear();
+                                FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomMessageRequest(txtBox.Text.Trim(), true));
+                                WriteChatroomMessage(chatBox, FendaTroAvatarOperations.ImageToBase64(FendaTro.Resources.icons.chat.global), FendaTroSessionManager.ClientUsername, txtBox.Text.Trim(), FendaTro.Resources.settings.theme.Default.localUsername);
+                                txtBox.Clear();
                             }
                         }
                     }
@@ -422,7 +405,7 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                System.Windows.Forms.TabControl TabBox = (FrmClient.formClient.TabBox as System.Windows.Forms.TabControl);
+                System.Windows.Forms.TabControl TabBox = FrmClient.formClient.TabBox;
                 if (TabBox != null)
                 {
                     if (!FendaTroUtilityOperations.IsTabSelected(tabName))

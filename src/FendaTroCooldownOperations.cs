@@ -16,12 +16,12 @@ namespace FendaTro
             // A new pair of timers is made on every call. A second call while a cooldown is
             // running resets the shared countdown, but the first pair keeps running alongside the
             // new one.
-            if (FrmClient.formClient.ObservingState is ToolStripMenuItem t)
+            if (FrmClient.formClient.ObservingState is ToolStripMenuItem observingMenuItem)
             {
                 obsCooldownRunning = true;
                 obsCooldownTime = seconds;
                 FendaTroStateOperations.isObsOnCooldown = true;
-                t.Text = $"{t.Tag} ({obsCooldownTime})";
+                observingMenuItem.Text = $"{observingMenuItem.Tag} ({obsCooldownTime})";
                 Timer obsTimer = new Timer();
                 // These handlers go onto a brand-new timer, so removing them first has no effect.
                 // The subscription happens exactly once.
@@ -30,14 +30,14 @@ namespace FendaTro
                 obsTimer.Interval = 1000;
                 obsTimer.Enabled = true;
                 obsTimer.Start();
-                Timer progressTimer = new Timer();
-                progressTimer.Tick -= ObservingTimerComplete;
-                progressTimer.Tick += ObservingTimerComplete;
+                Timer completionTimer = new Timer();
+                completionTimer.Tick -= ObservingTimerComplete;
+                completionTimer.Tick += ObservingTimerComplete;
                 // With seconds at zero or below, the interval is not positive and setting it
                 // throws. For example, 30 seconds gives 30000 ms.
-                progressTimer.Interval = seconds * 1000;
-                progressTimer.Enabled = true;
-                progressTimer.Start();
+                completionTimer.Interval = seconds * 1000;
+                completionTimer.Enabled = true;
+                completionTimer.Start();
             }
         }
 /// <summary>
@@ -65,9 +65,9 @@ namespace FendaTro
 /// <param name="e">The event arguments for the event</param>
         private static void ObservingTimerAction(object sender, EventArgs e)
         {
-            var text = FrmClient.formClient.ObservingState;
+            var observingMenuItem = FrmClient.formClient.ObservingState;
             Timer t = sender as Timer;
-            if (t != null && text != null)
+            if (t != null && observingMenuItem != null)
             {
                 if (!obsCooldownRunning)
                 {
@@ -76,8 +76,8 @@ namespace FendaTro
                     t.Dispose();
                     // The menu text is restored from Tag, so Tag has to hold the plain caption.
                     // Otherwise ToString throws on null.
-                    text.Text = text.Tag.ToString();
-                    text.Enabled = true;
+                    observingMenuItem.Text = observingMenuItem.Tag.ToString();
+                    observingMenuItem.Enabled = true;
                     FendaTroStateOperations.isObsOnCooldown = false;
                 }
                 else
@@ -85,7 +85,7 @@ namespace FendaTro
                     // The countdown stops at 0 and never goes negative. For example, with 3
                     // seconds the text reads (3), then (2), (1), (0) while it waits for the
                     // completion timer.
-                    if (obsCooldownTime > 0) text.Text = $"{text.Tag} ({--obsCooldownTime})";
+                    if (obsCooldownTime > 0) observingMenuItem.Text = $"{observingMenuItem.Tag} ({--obsCooldownTime})";
                 }
             }
         }

@@ -162,18 +162,18 @@ namespace FendaTro
         {
             // Both the room box and the global box must be TextBoxes before any emoji is inserted,
             // even when the emoji is going to an instant-message tab.
-            Control text1 = FrmClient.formClient.TxtRoom;
-            Control text2 = FrmClient.formClient.TxtGlobal;
+            Control roomInput = FrmClient.formClient.TxtRoom;
+            Control globalInput = FrmClient.formClient.TxtGlobal;
             // The button's Tag holds the keyword text that gets inserted. A button with no string
             // Tag does nothing.
-            if (sender is Button b && b.Tag is string tag && text1 is TextBox t1 && text2 is TextBox t2)
+            if (sender is Button b && b.Tag is string tag && roomInput is TextBox roomTextBox && globalInput is TextBox globalTextBox)
             {
                 // The room tab is checked before the global tab. Any other selected tab is treated
                 // as an instant-message tab.
                 if (FendaTroUtilityOperations.IsTabSelected("ChatTab"))
-                    AppendEmoji(tag, t1);
+                    AppendEmoji(tag, roomTextBox);
                 else if (FendaTroUtilityOperations.IsTabSelected("GlobalTab"))
-                    AppendEmoji(tag, t2);
+                    AppendEmoji(tag, globalTextBox);
                 else
                 {
                     // The button is expected to sit two levels below a tab page named "IMTabPage"
@@ -181,10 +181,10 @@ namespace FendaTro
                     // is removed. If the button sits at a different depth, Parent can be null and
                     // this line throws.
                     string key = b.Parent.Parent.Name.Replace("IMTabPage", "");
-                    var parent = FendaTroIMOperations.FindInstantMessageChatControl(FrmClient.formClient.TabBox, key);
+                    var imChatInput = FendaTroIMOperations.FindInstantMessageChatControl(FrmClient.formClient.TabBox, key);
                     // If the lookup returns null or a control that is not a TextBox, AppendEmoji
                     // ignores it.
-                    AppendEmoji(tag, parent);
+                    AppendEmoji(tag, imChatInput);
                 }
             }
         }
