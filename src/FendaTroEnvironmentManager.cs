@@ -82,7 +82,7 @@ namespace FendaTro
             // The environment that is created is not assigned to any control. Since the method is
             // async void, any failure during creation is raised on the synchronization context and
             // cannot be caught by the caller.
-            CoreWebView2Environment webEnvironment = await CoreWebView2Environment.CreateAsync(null, null, options);
+            await CoreWebView2Environment.CreateAsync(null, null, options);
         }
 
         /// <summary>

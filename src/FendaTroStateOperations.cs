@@ -45,7 +45,7 @@ namespace FendaTro
             FendaTroChatOperations.SetupChatWindow(FrmClient.formClient.ChatBox, true);
             FendaTroChatOperations.SetupChatWindow(FrmClient.formClient.GlobalBox, true);
             FendaTroChatOperations.SetupChatWindow(FrmClient.formClient.ServerBox, true);
-            FendaTroUtilityOperations.SafeWebViewNavigate(FrmClient.formClient.WebBrowser, FendaTroEnvironmentManager.SERVICE_DOMAIN + "/chat/login");
+            FendaTroUtilityOperations.SafeWebViewNavigate(FrmClient.formClient.WebBrowser, FendaTroEnvironmentManager.SERVICE_LOGIN);
 
             // Client service was already signed in, so unregister user profile from chatroom, clear all rooms from UI, and drop client connection.
             if (FendaTroSessionManager.IsClientSessionActive() == true)
@@ -174,39 +174,33 @@ namespace FendaTro
 
                 if (roomListImages != null)
                 {
-                    ImageList roleImages = roomListImages;
-
-                    if (roleImages.Images.Count > 0 && user != null)
+                    if (roomListImages.Images.Count > 0 && user != null)
                     {
-                        FendaTroRoomUser roomUser = user;
-
                         if (roleMenu != null)
                         {
-                            ToolStripSplitButton roomUserRoleButton = roleMenu;
-
                             if (string.IsNullOrWhiteSpace(cosmeticRole) == false)
                             {
                                 // Observers are listed under the "Observing" node rather than
                                 // their chatroom.
                                 string roomUserNode = "Observing";
-                                if (roomUser.IsObservingChatroom == false)
+                                if (user.IsObservingChatroom == false)
                                 {
-                                    roomUserNode = roomUser.ChatroomName;
+                                    roomUserNode = user.ChatroomName;
                                 }
                                 // Names are compared case-insensitively and ignoring surrounding
                                 // spaces.
-                                if (roomUser.Username.ToLower().Trim() == FendaTroSessionManager.ClientUsername.ToLower().Trim())
+                                if (user.Username.ToLower().Trim() == FendaTroSessionManager.ClientUsername.ToLower().Trim())
                                 {
                                     // The image key must match the role text; IndexOfKey returns
                                     // -1 for an unknown key and the indexer then throws.
-                                    roomUserRoleButton.Image = roleImages.Images[roleImages.Images.IndexOfKey(cosmeticRole)];
-                                    roomUserRoleButton.Text = cosmeticRole;
+                                    roleMenu.Image = roomListImages.Images[roomListImages.Images.IndexOfKey(cosmeticRole)];
+                                    roleMenu.Text = cosmeticRole;
                                 }
-                                roomUser.CosmeticRole = cosmeticRole;
-                                if (roomUser.IsHooked == false)
+                                user.CosmeticRole = cosmeticRole;
+                                if (user.IsHooked == false)
                                 {
-                                    FendaTroRoomListOperations.RemoveUserNode(roomUser.Username);
-                                    FendaTroRoomListOperations.AddUserNode(roomUserNode, roomUser.Username, roomUser.CosmeticRole);
+                                    FendaTroRoomListOperations.RemoveUserNode(user.Username);
+                                    FendaTroRoomListOperations.AddUserNode(roomUserNode, user.Username, user.CosmeticRole);
                                 }
                             }
                         }
@@ -231,8 +225,6 @@ namespace FendaTro
 
                 if (observingState != null)
                 {
-                    ToolStripMenuItem btnObservingState = observingState;
-
                     if (roomTextBox is System.Windows.Forms.TextBox txtRoom)
                     {
                         if (string.IsNullOrWhiteSpace(username) == false && username.ToLower().Trim() == FendaTroSessionManager.ClientUsername.ToLower().Trim())
@@ -242,12 +234,12 @@ namespace FendaTro
                                 txtRoom.Enabled = false;
                                 if (isObsOnCooldown == false)
                                 {
-                                    btnObservingState.Text = "ENTER";
-                                    btnObservingState.Tag = "ENTER";
-                                    btnObservingState.Image = FendaTro.Resources.icons.toolbar.clientmenu_observe_enter;
+                                    observingState.Text = "ENTER";
+                                    observingState.Tag = "ENTER";
+                                    observingState.Image = FendaTro.Resources.icons.toolbar.clientmenu_observe_enter;
                                     // The button stays disabled for a five second cooldown so
                                     // entering and observing cannot be toggled rapidly.
-                                    btnObservingState.Enabled = false;
+                                    observingState.Enabled = false;
                                     FendaTroCooldownOperations.StartObservingCooldown(5);
                                 }
                             }
@@ -256,10 +248,10 @@ namespace FendaTro
                                 txtRoom.Enabled = true;
                                 if (isObsOnCooldown == false)
                                 {
-                                    btnObservingState.Text = "OBSERVE";
-                                    btnObservingState.Tag = "OBSERVE";
-                                    btnObservingState.Image = FendaTro.Resources.icons.toolbar.clientmenu_observe_enter;
-                                    btnObservingState.Enabled = false;
+                                    observingState.Text = "OBSERVE";
+                                    observingState.Tag = "OBSERVE";
+                                    observingState.Image = FendaTro.Resources.icons.toolbar.clientmenu_observe_enter;
+                                    observingState.Enabled = false;
                                     FendaTroCooldownOperations.StartObservingCooldown(5);
                                 }
                             }
@@ -277,16 +269,15 @@ namespace FendaTro
             {
                 if (user != null)
                 {
-                    FendaTroRoomUser roomUser = user;
                     if (observingState == true)
                     {
-                        FendaTroRoomUser.StartObservingChatroom(roomUser);
-                        ShowObservingButtonState(roomUser.Username, observingState);
+                        FendaTroRoomUser.StartObservingChatroom(user);
+                        ShowObservingButtonState(user.Username, observingState);
                     }
                     else
                     {
-                        FendaTroRoomUser.StopObservingChatroom(roomUser);
-                        ShowObservingButtonState(roomUser.Username, observingState);
+                        FendaTroRoomUser.StopObservingChatroom(user);
+                        ShowObservingButtonState(user.Username, observingState);
                     }
                 }
             }
@@ -304,16 +295,15 @@ namespace FendaTro
             {
                 if (user != null)
                 {
-                    FendaTroRoomUser roomUser = user;
-                    if (roomUser.IsObservingChatroom == true)
+                    if (user.IsObservingChatroom == true)
                     {
-                        FendaTroRoomListOperations.RemoveUserNode(roomUser.Username);
-                        FendaTroRoomListOperations.AddUserNode("Observing", roomUser.Username, roomUser.CosmeticRole);
+                        FendaTroRoomListOperations.RemoveUserNode(user.Username);
+                        FendaTroRoomListOperations.AddUserNode("Observing", user.Username, user.CosmeticRole);
                     }
                     else
                     {
-                        FendaTroRoomListOperations.RemoveUserNode(roomUser.Username);
-                        FendaTroRoomListOperations.AddUserNode(roomUser.ChatroomName, roomUser.Username, roomUser.CosmeticRole);
+                        FendaTroRoomListOperations.RemoveUserNode(user.Username);
+                        FendaTroRoomListOperations.AddUserNode(user.ChatroomName, user.Username, user.CosmeticRole);
                     }
                 }
             }
@@ -331,15 +321,15 @@ namespace FendaTro
                 System.Windows.Forms.WebBrowser chatBox = FrmClient.formClient.ChatBox;
                 Control browser = FrmClient.formClient.WebBrowser;
 
-                if (chatBox is System.Windows.Forms.WebBrowser txtChat)
+                if (chatBox is System.Windows.Forms.WebBrowser chatWindow)
                 {
                     if (browser is Microsoft.Web.WebView2.WinForms.WebView2 webViewNavigator)
                     {
                         if (string.IsNullOrWhiteSpace(roomName) == false && string.IsNullOrWhiteSpace(roomURL) == false)
                         {
                             FrmClient.formClient.Text = "PeldaNor Online Chat! - [" + roomName + ": " + roomURL + "]";
-                            FendaTroChatOperations.SetupChatWindow(txtChat, true);
-                            FendaTroChatOperations.WriteChatroomBanner(txtChat, "Welcome to ", roomName);
+                            FendaTroChatOperations.SetupChatWindow(chatWindow, true);
+                            FendaTroChatOperations.WriteChatroomBanner(chatWindow, "Welcome to ", roomName);
                             // A trailing slash is dropped before navigating.
                             FendaTroUtilityOperations.SafeWebViewNavigate(webViewNavigator, roomURL.TrimEnd('/'));
 
@@ -375,8 +365,7 @@ namespace FendaTro
                 {
                     if (roomUser != null)
                     {
-                        FendaTroRoomUser user = roomUser;
-                        FendaTroUtilityOperations.SafeWebViewNavigate(webViewNavigator, user.ChatroomURL);
+                        FendaTroUtilityOperations.SafeWebViewNavigate(webViewNavigator, roomUser.ChatroomURL);
                     }
                 }
             }

@@ -519,7 +519,7 @@ namespace FendaTro
 						File.WriteAllText(roamingThemeFile, themeContent);
 
 						// Apply the new theme 
-						ApplyThemeColor(JsonConvert.DeserializeObject<KeyValuePair<string, string>[]>(themeContent));
+						ApplyThemeColor(decodedThemeContent);
 
 					}
 					catch (Exception ex)
@@ -558,9 +558,9 @@ namespace FendaTro
 		}
 
 		// Applies a theme file of the client theme directory, named by its full path
-		public static void ApplyThemeFromList(string themeName)
+		public static void ApplyThemeFromList(string themeFilePath)
 		{
-			ApplyThemeColor(JsonConvert.DeserializeObject<KeyValuePair<string, string>[]>(File.ReadAllText(themeName)));
+			ApplyThemeColor(JsonConvert.DeserializeObject<KeyValuePair<string, string>[]>(File.ReadAllText(themeFilePath)));
 		}
 
 
@@ -579,10 +579,10 @@ namespace FendaTro
 		{
 			// Only forms open at this moment are themed. A form opened later has to call
 			// ThemeControls itself.
-			foreach (Form frmClient in Application.OpenForms)
+			foreach (Form openForm in Application.OpenForms)
 			{
-				ThemeControls(frmClient);
-				frmClient.Refresh();
+				ThemeControls(openForm);
+				openForm.Refresh();
 			}
 			FendaTroChatOperations.ScrollChatWindows();
 		}
