@@ -23,9 +23,8 @@ namespace FendaTro
 
         public static void EnterBingoMode()
         {
-            // The "as" cast yields null when SmallLogo is not a PictureBox, and every method here
-            // then does nothing.
-            System.Windows.Forms.PictureBox pbBingoMode = (FrmClient.formClient.SmallLogo as System.Windows.Forms.PictureBox);
+            // When SmallLogo is null, every method here does nothing.
+            System.Windows.Forms.PictureBox pbBingoMode = FrmClient.formClient.SmallLogo;
             // The flag makes repeat calls do nothing, so the logo image and label styling are
             // applied once per entry.
             if (pbBingoMode != null && !isBingoModeEnabled)
@@ -58,7 +57,7 @@ namespace FendaTro
 
         public static void ExitBingoMode()
         {
-            System.Windows.Forms.PictureBox pbBingoMode = (FrmClient.formClient.SmallLogo as System.Windows.Forms.PictureBox);
+            System.Windows.Forms.PictureBox pbBingoMode = FrmClient.formClient.SmallLogo;
             if (pbBingoMode != null && isBingoModeEnabled)
             {
                 // The flag is cleared before the logo is re-themed, so a later UpdateBingoBall
@@ -167,7 +166,7 @@ namespace FendaTro
         /// </summary>
         public static void UpdateBingoBall(string ball)
         {
-            System.Windows.Forms.PictureBox pbBingoMode = (FrmClient.formClient.SmallLogo as System.Windows.Forms.PictureBox);
+            System.Windows.Forms.PictureBox pbBingoMode = FrmClient.formClient.SmallLogo;
             if (pbBingoMode != null && isBingoModeEnabled)
             {
                 if (pbBingoMode.Controls.Contains(labelBingoBall))

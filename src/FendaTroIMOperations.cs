@@ -167,10 +167,7 @@ namespace FendaTro
         /// <returns>WebBrowser</returns>
         private static WebBrowser CreateInstantMessageChatWindow(string group)
         {
-            Control chatBox = FrmClient.formClient.ChatBox;
-            Control chatBoxRightClick = FrmClient.formClient.ChatBoxRightClick;
-
-            if ((chatBox is WebBrowser chatWindow) && (chatBoxRightClick is ContextMenuStrip chatBoxContextMenu) && !string.IsNullOrWhiteSpace(group))
+            if ((FrmClient.formClient.ChatBox is WebBrowser chatWindow) && (FrmClient.formClient.ChatBoxRightClick is ContextMenuStrip chatBoxContextMenu) && !string.IsNullOrWhiteSpace(group))
             {
                 WebBrowser newIMChatWindow = new WebBrowser()
                 {
@@ -239,11 +236,10 @@ namespace FendaTro
         /// <param name="groupType">The group chat type (IM, Hook, Tour, Game, or GroupChat)</param>
         public static void CreateInstantMessageTab(string groupName, bool focusWindow = false, string groupType = "im")
         {
-            Control tabControl = FrmClient.formClient.TabBox;
             string imTitle = string.Empty;
             int imIcon = -1;
 
-            if ((tabControl is TabControl mainTabControl) && (mainTabControl.TabPages.Count > 0) && (!string.IsNullOrWhiteSpace(groupName)) && FindInstantMessageChatControl(mainTabControl, $"IMTabPage{groupName}") == null)
+            if ((FrmClient.formClient.TabBox is TabControl mainTabControl) && (mainTabControl.TabPages.Count > 0) && (!string.IsNullOrWhiteSpace(groupName)) && FindInstantMessageChatControl(mainTabControl, $"IMTabPage{groupName}") == null)
             {
                 switch (groupType.ToLowerInvariant())
                 {
@@ -338,9 +334,7 @@ namespace FendaTro
         /// <param name="groupName">The group room name.</param>
         public static void CloseInstantMessageTab(string groupName)
         {
-            Control tabControl = FrmClient.formClient.TabBox;
-
-            if ((tabControl is TabControl mainTabControl) && (mainTabControl.TabPages.Count > 0) && (!string.IsNullOrWhiteSpace(groupName)) && FindInstantMessageChatControl(mainTabControl, $"IMTabPage{groupName}") != null)
+            if ((FrmClient.formClient.TabBox is TabControl mainTabControl) && (mainTabControl.TabPages.Count > 0) && (!string.IsNullOrWhiteSpace(groupName)) && FindInstantMessageChatControl(mainTabControl, $"IMTabPage{groupName}") != null)
             {
                 mainTabControl.TabPages.RemoveByKey($"IMTabPage{groupName}");
             }
@@ -352,9 +346,7 @@ namespace FendaTro
         /// <param name="imTabPage">The instant message tab page.</param>
         private static void MarkInstantMessageAsUnread(Control imTabPage)
         {
-            Control tabControl = FrmClient.formClient.TabBox;
-
-            if ((tabControl is TabControl mainTabControl) && (mainTabControl.ImageList != null) && (mainTabControl.SelectedTab != imTabPage))
+            if ((FrmClient.formClient.TabBox is TabControl mainTabControl) && (mainTabControl.ImageList != null) && (mainTabControl.SelectedTab != imTabPage))
             {
                 if (Resources.settings.client.Default.PlayUnreadIMSound)
                 {
@@ -442,9 +434,7 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                Control tabControl = FrmClient.formClient.TabBox;
-
-                if (tabControl is TabControl mainTabControl)
+                if (FrmClient.formClient.TabBox is TabControl mainTabControl)
                 {
                     if (sender is Button sendButton)
                     {

@@ -35,11 +35,9 @@ namespace FendaTro
         {
             if (user != null)
             {
-                FendaTroRoomUser requestedUser = user;
-                
-                if (requestedUser.Avatar != null && requestedUser.IsObservingChatroom != true)
+                if (user.Avatar != null && user.IsObservingChatroom != true)
                 {
-                    if ((requestedUser.Avatar.Controls.Find("typingBubble", true).FirstOrDefault()) is PictureBox typingBubble)
+                    if ((user.Avatar.Controls.Find("typingBubble", true).FirstOrDefault()) is PictureBox typingBubble)
                     {
                         if (isTyping)
                         {

@@ -69,8 +69,6 @@ namespace FendaTro
         {
             if (webBrowser != null)
             {
-                var browser = webBrowser;
-
                 if (!string.IsNullOrWhiteSpace(URL))
                 {
                     string requestedURL = URL;
@@ -80,7 +78,7 @@ namespace FendaTro
 
                         if (URL != null)
                         {
-                            browser.Source = new Uri(URL.TrimEnd(new char[] { '/' }));
+                            webBrowser.Source = new Uri(URL.TrimEnd(new char[] { '/' }));
                             FendaTroStateOperations.ShowBrowserNavigationState(URL.TrimEnd(new char[] { '/' }));
                         }
                         else
@@ -118,8 +116,7 @@ namespace FendaTro
         // Parse current session token
         public static string ParseSessionToken(List<CoreWebView2Cookie> serviceCookies)
         {
-            Control browser = FrmClient.formClient.WebBrowser;
-            var client = browser as WebView2;
+            var client = FrmClient.formClient.WebBrowser;
 
             if (serviceCookies != null && serviceCookies.Count > 0)
             {
@@ -151,8 +148,7 @@ namespace FendaTro
         {
             if (user != null)
             {
-                var clientUser = user;
-                if (!string.IsNullOrWhiteSpace(URL) && !string.IsNullOrWhiteSpace(clientUser.ChatroomURL) && clientUser.ChatroomURL.ToLower().TrimEnd(new char[] { '/' }) != URL.ToLower().TrimEnd(new char[] { '/' }))
+                if (!string.IsNullOrWhiteSpace(URL) && !string.IsNullOrWhiteSpace(user.ChatroomURL) && user.ChatroomURL.ToLower().TrimEnd(new char[] { '/' }) != URL.ToLower().TrimEnd(new char[] { '/' }))
                 {
                     var base_name = ExtractBaseNameFromURL(URL.TrimEnd(new char[] { '/' }));
                     var b64_string = WebSafeBase64(Convert.ToBase64String(FendaTroCryptoOperations.GenerateIV()).Substring(0, 8));
@@ -300,8 +296,6 @@ namespace FendaTro
         // Show currency balance
         public static void ShowAccountOptionsCurrencyBalance(JsonNode response)
         {
-            var form = FrmAccountOptions.formAccountOptions;
-
             // Check to make sure form is open
             if (Application.OpenForms["FrmAccountOptions"] is FrmAccountOptions && !string.IsNullOrEmpty(response["response"]["account_balance"].ToString()))
             {
@@ -375,7 +369,7 @@ namespace FendaTro
         // Determine if the passed tab name is selected
         public static bool IsTabSelected(string name)
         {
-            var tabControl = FrmClient.formClient.TabBox as TabControl;
+            var tabControl = FrmClient.formClient.TabBox;
 
             if (tabControl != null && !string.IsNullOrWhiteSpace(name))
             {
@@ -402,7 +396,7 @@ namespace FendaTro
 
         public static void UpdateLogoImage(Bitmap image)
         {
-            var control = FrmClient.formClient.SmallLogo as PictureBox;
+            var control = FrmClient.formClient.SmallLogo;
             if (control != null) control.Image = image;
         }
 
@@ -428,13 +422,11 @@ namespace FendaTro
             using (var msi = new MemoryStream(compressedData))
             using (var mso = new MemoryStream())
             {
-                byte[] bytes;
                 using (var gs = new GZipStream(msi, CompressionMode.Decompress))
                 {
                     gs.CopyTo(mso);
                 }
-                bytes = mso.ToArray();
-                return Encoding.UTF8.GetString(bytes);
+                return Encoding.UTF8.GetString(mso.ToArray());
             }
 
         }
