@@ -588,26 +588,26 @@ namespace FendaTro
                 return;
             }
 
-            switch (tabControl.SelectedTab!.Tag.ToString()!.ToLowerInvariant())
+            switch (tabControl.SelectedTab.Tag.ToString().ToLowerInvariant())
             {
                 case "chat":
-                    tabControl.SelectedTab!.ImageIndex = 0;
+                    tabControl.SelectedTab.ImageIndex = 0;
                     break;
                 case "global":
-                    tabControl.SelectedTab!.ImageIndex = 1;
+                    tabControl.SelectedTab.ImageIndex = 1;
                     break;
                 case "server":
-                    tabControl.SelectedTab!.ImageIndex = 2;
+                    tabControl.SelectedTab.ImageIndex = 2;
                     break;
                 case "log":
-                    tabControl.SelectedTab!.ImageIndex = 3;
+                    tabControl.SelectedTab.ImageIndex = 3;
                     break;
                 case "im":
-                    tabControl.SelectedTab!.ImageIndex = 4;
+                    tabControl.SelectedTab.ImageIndex = 4;
                     break;
                 // The hook tab uses image 6, so index 5 is skipped here.
                 case "hook":
-                    tabControl.SelectedTab!.ImageIndex = 6;
+                    tabControl.SelectedTab.ImageIndex = 6;
                     break;
             }
         }
@@ -620,12 +620,11 @@ namespace FendaTro
         {
             if (FendaTroSessionManager.IsClientSessionActive())
             {
-                var roomUser = FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername!);
+                var roomUser = FendaTroRoomUser.GetRoomUser(FendaTroSessionManager.ClientUsername);
                 if (roomUser != null)
                 {
-                    var roomUserState = (FendaTroRoomUser)roomUser;
                     FendaTroNetworkOperations.ClientSend(
-                        FendaTroSendOperations.SendObservingChatroomUpdateRequest(!roomUserState.IsObservingChatroom));
+                        FendaTroSendOperations.SendObservingChatroomUpdateRequest(!roomUser.IsObservingChatroom));
                 }
             }
         }
@@ -642,8 +641,7 @@ namespace FendaTro
                 var username = FendaTroRoomListOperations.GetSelectedRoomListUsername();
                 if (username != null)
                 {
-                    var selectedUsername = username; 
-                    await FendaTroAPIOperations.APIGet(FendaTroEnvironmentManager.API_REQUEST_PROFILE, selectedUsername!);
+                    await FendaTroAPIOperations.APIGet(FendaTroEnvironmentManager.API_REQUEST_PROFILE, username);
                 }
             }
         }
@@ -660,10 +658,9 @@ namespace FendaTro
                 var username = FendaTroRoomListOperations.GetSelectedRoomListUsername();
                 if (username != null)
                 {
-                    var selectedUsername = username; // Store non-null version
                     FendaTroIMOperations.CreateInstantMessageTab(
                         FendaTroIMOperations.CreateInstantMessageGroupName(
-                            FendaTroSessionManager.ClientUsername, selectedUsername), true, "im");
+                            FendaTroSessionManager.ClientUsername, username), true, "im");
                 }
             }
         }

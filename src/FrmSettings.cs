@@ -222,12 +222,10 @@ namespace FendaTro
 
                 if (chatroomUsers != null)
                 {
-                    foreach (FendaTroRoomUser RoomUser in chatroomUsers)
+                    foreach (FendaTroRoomUser user in chatroomUsers)
                     {
-                        if (RoomUser != null)
+                        if (user != null)
                         {
-                            FendaTroRoomUser user = RoomUser;
-
                             if (user.Avatar != null)
                             {
                                 // Observers are skipped, so any typing bubble on an observer is
@@ -297,18 +295,16 @@ namespace FendaTro
                 string username = LstIgnoredUsers.SelectedItem.ToString();
                 // The room user is looked up before the name leaves the ignore list. The result is
                 // null when the user is not in the room.
-                FendaTroRoomUser RoomUser = FendaTroRoomUser.GetRoomUser(username);
+                FendaTroRoomUser roomUser = FendaTroRoomUser.GetRoomUser(username);
 
                 // Removal matches by string value, so the name must equal the list entry exactly.
                 LstIgnoredUsers.Items.Remove(username);
                 FendaTroSessionManager.ClientIgnoreList.Remove(username);
                 FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendIgnoreUserRequest(username, false));
 
-                if (RoomUser != null)
+                if (roomUser != null)
                 {
-                    FendaTroRoomUser user = RoomUser;
-
-                    foreach (var item in user.Avatar.ContextMenuStrip.Items)
+                    foreach (var item in roomUser.Avatar.ContextMenuStrip.Items)
                     {
                         ToolStripMenuItem toolStripItem = item as ToolStripMenuItem;
 
@@ -323,7 +319,7 @@ namespace FendaTro
                         }
                     }
 
-                    FendaTroStateOperations.ShowIgnoreState(RoomUser);
+                    FendaTroStateOperations.ShowIgnoreState(roomUser);
                 }
             }
         }
@@ -344,13 +340,11 @@ namespace FendaTro
                     FendaTroSessionManager.ClientIgnoreList.Add(username);
                     FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendIgnoreUserRequest(username, true));
 
-                    FendaTroRoomUser RoomUser = FendaTroRoomUser.GetRoomUser(username);
+                    FendaTroRoomUser roomUser = FendaTroRoomUser.GetRoomUser(username);
 
-                    if (RoomUser != null)
+                    if (roomUser != null)
                     {
-                        FendaTroRoomUser user = RoomUser;
-
-                        foreach (var item in user.Avatar.ContextMenuStrip.Items)
+                        foreach (var item in roomUser.Avatar.ContextMenuStrip.Items)
                         {
                             ToolStripMenuItem toolStripItem = item as ToolStripMenuItem;
 
@@ -365,7 +359,7 @@ namespace FendaTro
                             }
                         }
 
-                        FendaTroStateOperations.ShowIgnoreState(RoomUser);
+                        FendaTroStateOperations.ShowIgnoreState(roomUser);
                     }
                 }
             }
