@@ -1,5 +1,3 @@
-#nullable disable
-
 using System.Drawing;
 using System;
 using System.Windows.Forms;

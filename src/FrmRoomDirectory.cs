@@ -108,22 +108,22 @@ namespace FendaTro {
         /// <summary>
         /// Handles Connect button sender on event incase the user selected one of the chatrooms before connecting. 
         /// </summary>
-        private void JoinRoom(ListView roomCategory) {
+        private void JoinRoom(ListView categoryList) {
             if (FendaTroSessionManager.IsClientSessionActive()) {
-                if (roomCategory.SelectedItems.Count > 0) {
+                if (categoryList.SelectedItems.Count > 0) {
                     // currentRow is used only for its length. The values are read straight from
                     // the selected item.
-                    ListViewItem.ListViewSubItem[] currentRow = roomCategory.SelectedItems[0].SubItems.OfType<ListViewItem.ListViewSubItem>().ToArray();
+                    ListViewItem.ListViewSubItem[] currentRow = categoryList.SelectedItems[0].SubItems.OfType<ListViewItem.ListViewSubItem>().ToArray();
                     // [ listViewItem.Tag, listViewItem.SubItems[1].Text, and listViewItem.SubItems[4] ]
-                    // [ roomPass, roomName, and roomURL ]
+                    // [ roomEntryRaw, roomName, and roomURL ]
                     if (currentRow.Length > 1) {
                         // Tag holds the raw room string set when the row was added.
-                        string roomPass = roomCategory.SelectedItems[0].Tag.ToString();
+                        string roomEntryRaw = categoryList.SelectedItems[0].Tag.ToString();
                         // Trailing slashes are removed, so "host/room/" becomes "host/room".
-                        string roomURL = roomCategory.SelectedItems[0].SubItems[4].Text.TrimEnd('/');
+                        string roomURL = categoryList.SelectedItems[0].SubItems[4].Text.TrimEnd('/');
 
-                        if (!string.IsNullOrWhiteSpace(roomPass) && !string.IsNullOrWhiteSpace(roomURL)) {
-                            FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomJoinRequest(roomPass, roomURL, null));
+                        if (!string.IsNullOrWhiteSpace(roomEntryRaw) && !string.IsNullOrWhiteSpace(roomURL)) {
+                            FendaTroNetworkOperations.ClientSend(FendaTroSendOperations.SendChatroomJoinRequest(roomEntryRaw, roomURL, null));
                         }
                         // The window closes whenever a row was selected, even if nothing was sent
                         // because a value was blank.
@@ -151,7 +151,7 @@ namespace FendaTro {
             }
 
 
-            foreach (JObject roomEntry in roomRegistry.Cast<JObject>()) {
+            foreach (JObject roomEntry in roomRegistry) {
                 // An entry that lacks any of these six fields is skipped without notice. The
                 // status text above still counts it, so the shown count can exceed the rows added.
                 if (roomEntry["protected_room"] != null && roomEntry["room"] != null && roomEntry["room_owner"] != null && roomEntry["chatters"] != null && roomEntry["room_category"] != null && roomEntry["url"] != null) {
@@ -184,7 +184,7 @@ namespace FendaTro {
                                 listViewItem.SubItems.Add(roomOwner);
                                 listViewItem.SubItems.Add(url);
                                 // The whole raw room string, not only the displayed name, is kept
-                                // in Tag. JoinRoom later sends it as roomPass.
+                                // in Tag. JoinRoom later sends it as roomEntryRaw.
                                 listViewItem.Tag = roomEntryRaw;
                                 formRoomDirectory.lstOfficial.Items.Add(listViewItem);
                                 break;
@@ -281,7 +281,7 @@ namespace FendaTro {
             }
 
 
-            foreach (JObject roomEntry in roomRegistry.Cast<JObject>()) {
+            foreach (JObject roomEntry in roomRegistry) {
                 // Favorite entries keep their fields one level down under "room". If "room" itself
                 // is missing, indexing it throws before these checks run.
                 if (roomEntry["room"]["protected_room"] != null && roomEntry["room"]["room"] != null && roomEntry["room"]["room_owner"] != null && roomEntry["room"]["chatters"] != null && roomEntry["room"]["url"] != null) {
@@ -411,17 +411,17 @@ namespace FendaTro {
         /// </summary>
         private void CategoryList_ColumnClick(object sender, ColumnClickEventArgs e) {
             // All seven lists share this handler, so the list comes from the sender.
-            ListView selectedTab = sender as ListView;
-            if (selectedTab != null) {
+            ListView listView = sender as ListView;
+            if (listView != null) {
                 // Each click flips the order. None and Descending both lead to Ascending.
-                if (selectedTab.Sorting == SortOrder.Ascending) {
-                    selectedTab.Sorting = SortOrder.Descending;
+                if (listView.Sorting == SortOrder.Ascending) {
+                    listView.Sorting = SortOrder.Descending;
                 }
                 else {
-                    selectedTab.Sorting = SortOrder.Ascending;
+                    listView.Sorting = SortOrder.Ascending;
                 }
                 // Sorting always uses column 2 ("Chatting"), whatever column was clicked.
-                selectedTab.ListViewItemSorter = new ListViewItemComparer(2, selectedTab.Sorting);
+                listView.ListViewItemSorter = new ListViewItemComparer(2, listView.Sorting);
             }
         }
         // Update our directory listings when the user selects a tab to view a different room category. 
@@ -455,7 +455,7 @@ namespace FendaTro {
                                     if (!string.IsNullOrWhiteSpace(roomName)) {
                                         // The form field goes into shared state on
                                         // FendaTroAPIOperations and is converted on the next line.
-                                        FendaTroAPIOperations.formFields.Add($"favorites-room-name", roomName);
+                                        FendaTroAPIOperations.formFields.Add("favorites-room-name", roomName);
                                         var formContent = FendaTroAPIOperations.ConvertFormFields();
                                         await FendaTroAPIOperations.APIPost(FendaTroEnvironmentManager.API_CREATE_FAVORITE, formContent);
                                     }
@@ -479,7 +479,7 @@ namespace FendaTro {
                                 if (currentRow.Length > 1) {
                                     string roomName = listView.SelectedItems[0].SubItems[1].Text;
                                     if (!string.IsNullOrWhiteSpace(roomName)) {
-                                        FendaTroAPIOperations.formFields.Add($"favorites-room-name", roomName);
+                                        FendaTroAPIOperations.formFields.Add("favorites-room-name", roomName);
                                         var formContent = FendaTroAPIOperations.ConvertFormFields();
                                         // Removal is sent as a PUT to the delete endpoint.
                                         await FendaTroAPIOperations.APIPut(FendaTroEnvironmentManager.API_DELETE_FAVORITE, formContent);

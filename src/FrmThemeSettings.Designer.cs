@@ -144,7 +144,6 @@ namespace FendaTro
         private System.Windows.Forms.ListView lstThemes;
         private System.Windows.Forms.ColumnHeader themeHeader;
 
-        // Tab 3: Other Colors
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button btnMenuTextBoxForeground;
         private System.Windows.Forms.TextBox txtMenuTextBoxForeground;
