@@ -1,14 +1,9 @@
 namespace FendaTro
 {
     using System;
-    using System.Net;
     using System.Linq;
-    using System.Drawing;
     using System.Windows.Forms;
     using Microsoft.Web.WebView2.WinForms;
-    using Microsoft.Web.WebView2.Core;
-    using FendaTro.Resources;
-    using Newtonsoft.Json.Linq;
 
     /// <summary>
     /// Client notification operations
